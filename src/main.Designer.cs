@@ -1,0 +1,1192 @@
+namespace RenbeNor
+{
+    partial class main
+    {
+        private void InitializeComponentPart5()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(main));
+            // 
+            // rb_TurnTime_ConSet1
+            // 
+            this.rb_TurnTime_ConSet1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_TurnTime_ConSet1.Name = "rb_TurnTime_ConSet1";
+            this.rb_TurnTime_ConSet1.Size = new System.Drawing.Size(SENSOR_IO, TQ_UP_OUT_TIME);
+            this.rb_TurnTime_ConSet1.TabIndex = 5;
+            this.rb_TurnTime_ConSet1.TabStop = true;
+            this.rb_TurnTime_ConSet1.Text = "Enable";
+            this.rb_TurnTime_ConSet1.UseVisualStyleBackColor = true;
+            this.rb_TurnTime_ConSet1.CheckedChanged += new System.EventHandler(this.rb_TurnTime_ConSet1_CheckedChanged);
+            // 
+            // label65
+            // 
+            this.label65.AutoSize = true;
+            this.label65.ForeColor = System.Drawing.Color.Blue;
+            this.label65.Location = new System.Drawing.Point(DRIVER_MODEL, TORQUE_COMPENSATION2);
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM137, FASTEN_SPEED5);
+            this.label65.TabIndex = 2;
+            this.label65.Text = "angle(turn)->Error E307";
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.ForeColor = System.Drawing.Color.Blue;
+            this.label30.Location = new System.Drawing.Point(FASTEN_SPEED4, FASTEN_TURNS_TIMES_CHECK3);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(MS_PG4, FASTEN_SPEED5);
+            this.label30.TabIndex = 2;
+            this.label30.Text = "Torque-up before the Min";
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label32.Location = new System.Drawing.Point(MS_PG15, FASTEN_SPEED8);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label32.TabIndex = 1;
+            this.label32.Text = "P79";
+            // 
+            // groupBox12
+            // 
+            this.groupBox12.Controls.Add(this.rbSpeedConSet0);
+            this.groupBox12.Controls.Add(this.rbSpeedConSet1);
+            this.groupBox12.Controls.Add(this.label25);
+            this.groupBox12.Controls.Add(this.label37);
+            this.groupBox12.Controls.Add(this.label4);
+            this.groupBox12.Controls.Add(this.label31);
+            this.groupBox12.Location = new System.Drawing.Point(250, 367);
+            this.groupBox12.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox12.Size = new System.Drawing.Size(184, 231);
+            this.groupBox12.TabIndex = FASTEN_SPEED8;
+            this.groupBox12.TabStop = false;
+            this.groupBox12.Text = "Max Angle control";
+            // 
+            // rbSpeedConSet0
+            // 
+            this.rbSpeedConSet0.AutoSize = true;
+            this.rbSpeedConSet0.Location = new System.Drawing.Point(6, ACC_DEA_TIME);
+            this.rbSpeedConSet0.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbSpeedConSet0.Name = "rbSpeedConSet0";
+            this.rbSpeedConSet0.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM124, TQ_UP_OUT_TIME);
+            this.rbSpeedConSet0.TabIndex = 3;
+            this.rbSpeedConSet0.TabStop = true;
+            this.rbSpeedConSet0.Text = "Stop and verify OK";
+            this.rbSpeedConSet0.UseVisualStyleBackColor = true;
+            this.rbSpeedConSet0.CheckedChanged += new System.EventHandler(this.rbSpeedConSet0_CheckedChanged);
+            // 
+            // rbSpeedConSet1
+            // 
+            this.rbSpeedConSet1.AutoSize = true;
+            this.rbSpeedConSet1.Location = new System.Drawing.Point(6, CNT_SEQ_TQ_NUM103);
+            this.rbSpeedConSet1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbSpeedConSet1.Name = "rbSpeedConSet1";
+            this.rbSpeedConSet1.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM125, TQ_UP_OUT_TIME);
+            this.rbSpeedConSet1.TabIndex = 3;
+            this.rbSpeedConSet1.TabStop = true;
+            this.rbSpeedConSet1.Text = "Stop and verify NG";
+            this.rbSpeedConSet1.UseVisualStyleBackColor = true;
+            this.rbSpeedConSet1.CheckedChanged += new System.EventHandler(this.rbSpeedConSet0_CheckedChanged);
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label25.Location = new System.Drawing.Point(MS_PG2, FASTEN_TURNS2);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label25.TabIndex = 1;
+            this.label25.Text = "P40";
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label37.ForeColor = System.Drawing.Color.Blue;
+            this.label37.Location = new System.Drawing.Point(FASTEN_TURNS5, CNT_SEQ_TQ_NUM124);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(SLEEP_TIME, FASTEN_SPEED5);
+            this.label37.TabIndex = 2;
+            this.label37.Text = "-> Error E301";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label4.ForeColor = System.Drawing.Color.Blue;
+            this.label4.Location = new System.Drawing.Point(FASTEN_SAVE_FLAG, ERROR2);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM117, FASTEN_SPEED5);
+            this.label4.TabIndex = 2;
+            this.label4.Text = "* key in \'0\' not to use";
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label31.ForeColor = System.Drawing.Color.Blue;
+            this.label31.Location = new System.Drawing.Point(FASTEN_SAVE_FLAG, SELECT_USB_232);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM139, FASTEN_SPEED5);
+            this.label31.TabIndex = 2;
+            this.label31.Text = "On the target Angel(turn)";
+            // 
+            // groupBox10
+            // 
+            this.groupBox10.Controls.Add(this.rbTorqueUint4);
+            this.groupBox10.Controls.Add(this.btnTqUnitChange);
+            this.groupBox10.Controls.Add(this.label23);
+            this.groupBox10.Controls.Add(this.label22);
+            this.groupBox10.Controls.Add(this.label21);
+            this.groupBox10.Controls.Add(this.label20);
+            this.groupBox10.Controls.Add(this.label19);
+            this.groupBox10.Controls.Add(this.rbTorqueUint3);
+            this.groupBox10.Controls.Add(this.rbTorqueUint2);
+            this.groupBox10.Controls.Add(this.rbTorqueUint1);
+            this.groupBox10.Location = new System.Drawing.Point(ITV_USE, 367);
+            this.groupBox10.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox10.Name = "groupBox10";
+            this.groupBox10.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox10.Size = new System.Drawing.Size(ERROR6, 231);
+            this.groupBox10.TabIndex = FASTEN_SPEED8;
+            this.groupBox10.TabStop = false;
+            this.groupBox10.Text = "Torque Unit";
+            // 
+            // rbTorqueUint4
+            // 
+            this.rbTorqueUint4.AutoSize = true;
+            this.rbTorqueUint4.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbTorqueUint4.Location = new System.Drawing.Point(DRIVER_MODEL, COUNT_MODE);
+            this.rbTorqueUint4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbTorqueUint4.Name = "rbTorqueUint4";
+            this.rbTorqueUint4.Size = new System.Drawing.Size(TORQUE_COMPENSATION3, TQ_UP_OUT_TIME);
+            this.rbTorqueUint4.TabIndex = FASTEN_TURNS2;
+            this.rbTorqueUint4.TabStop = true;
+            this.rbTorqueUint4.Text = "ozf.in";
+            this.rbTorqueUint4.UseVisualStyleBackColor = true;
+            // 
+            // btnTqUnitChange
+            // 
+            this.btnTqUnitChange.Cursor = System.Windows.Forms.Cursors.Default;
+            this.btnTqUnitChange.Image = ((System.Drawing.Image)(resources.GetObject("btnTqUnitChange.Image")));
+            this.btnTqUnitChange.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnTqUnitChange.Location = new System.Drawing.Point(FASTEN_TURNS_TIMES_CHECK2, 171);
+            this.btnTqUnitChange.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.btnTqUnitChange.Name = "btnTqUnitChange";
+            this.btnTqUnitChange.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM102, SOFT_START8);
+            this.btnTqUnitChange.TabIndex = FASTEN_TURNS1;
+            this.btnTqUnitChange.Text = "Change";
+            this.btnTqUnitChange.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnTqUnitChange.UseVisualStyleBackColor = true;
+            this.btnTqUnitChange.Click += new System.EventHandler(this.btnTqUnitChange_Click);
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.ForeColor = System.Drawing.Color.Red;
+            this.label23.Location = new System.Drawing.Point(FASTEN_TURNS6, MS_PG9);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM135, FASTEN_SPEED5);
+            this.label23.TabIndex = 2;
+            this.label23.Text = "to factory default setting";
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.ForeColor = System.Drawing.Color.Red;
+            this.label22.Location = new System.Drawing.Point(FASTEN_TURNS6, CNT_SEQ_TQ_NUM131);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM115, FASTEN_SPEED5);
+            this.label22.TabIndex = 2;
+            this.label22.Text = "reset the parameter";
+            // 
+            // label21
+            // 
+            this.label21.AutoSize = true;
+            this.label21.ForeColor = System.Drawing.Color.Red;
+            this.label21.Location = new System.Drawing.Point(FASTEN_TURNS6, CNT_SEQ_TQ_NUM114);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM111, FASTEN_SPEED5);
+            this.label21.TabIndex = 2;
+            this.label21.Text = "Change of unit will ";
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.ForeColor = System.Drawing.Color.Blue;
+            this.label20.Location = new System.Drawing.Point(FASTEN_TURNS6, CNT_MODEL7);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(TORQUE_COMPENSATION6, FASTEN_SPEED5);
+            this.label20.TabIndex = 2;
+            this.label20.Text = "[Caution]";
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label19.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM122, FASTEN_TURNS2);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label19.TabIndex = 1;
+            this.label19.Text = "P61";
+            // 
+            // rbTorqueUint3
+            // 
+            this.rbTorqueUint3.AutoSize = true;
+            this.rbTorqueUint3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbTorqueUint3.Location = new System.Drawing.Point(DRIVER_MODEL, TORQUE_COMPENSATION6);
+            this.rbTorqueUint3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbTorqueUint3.Name = "rbTorqueUint3";
+            this.rbTorqueUint3.Size = new System.Drawing.Size(TORQUE_COMPENSATION5, TQ_UP_OUT_TIME);
+            this.rbTorqueUint3.TabIndex = 0;
+            this.rbTorqueUint3.TabStop = true;
+            this.rbTorqueUint3.Text = "Lbf.in";
+            this.rbTorqueUint3.UseVisualStyleBackColor = true;
+            // 
+            // rbTorqueUint2
+            // 
+            this.rbTorqueUint2.AutoSize = true;
+            this.rbTorqueUint2.Location = new System.Drawing.Point(DRIVER_MODEL, FASTEN_TURNS_TIMES_CHECK7);
+            this.rbTorqueUint2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbTorqueUint2.Name = "rbTorqueUint2";
+            this.rbTorqueUint2.Size = new System.Drawing.Size(SOFT_START5, TQ_UP_OUT_TIME);
+            this.rbTorqueUint2.TabIndex = 0;
+            this.rbTorqueUint2.TabStop = true;
+            this.rbTorqueUint2.Text = "Nm";
+            this.rbTorqueUint2.UseVisualStyleBackColor = true;
+            // 
+            // rbTorqueUint1
+            // 
+            this.rbTorqueUint1.AutoSize = true;
+            this.rbTorqueUint1.Location = new System.Drawing.Point(DRIVER_MODEL, TQ_UP_OUT_TIME);
+            this.rbTorqueUint1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbTorqueUint1.Name = "rbTorqueUint1";
+            this.rbTorqueUint1.Size = new System.Drawing.Size(TORQUE_COMPENSATION, TQ_UP_OUT_TIME);
+            this.rbTorqueUint1.TabIndex = 0;
+            this.rbTorqueUint1.TabStop = true;
+            this.rbTorqueUint1.Text = "Kgf.cm";
+            this.rbTorqueUint1.UseVisualStyleBackColor = true;
+            // 
+            // btn_Extension
+            // 
+            this.btn_Extension.BackColor = System.Drawing.Color.Silver;
+            this.btn_Extension.Cursor = System.Windows.Forms.Cursors.Default;
+            this.btn_Extension.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Extension.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_Extension.Location = new System.Drawing.Point(6, 367);
+            this.btn_Extension.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.btn_Extension.Name = "btn_Extension";
+            this.btn_Extension.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, 231);
+            this.btn_Extension.TabIndex = FASTEN_SPEED1;
+            this.btn_Extension.Text = "EXTENT               Click for Soft start &&  Torque tuning";
+            this.btn_Extension.UseVisualStyleBackColor = false;
+            this.btn_Extension.Click += new System.EventHandler(this.btn_Extension_Click);
+            // 
+            // button9
+            // 
+            this.button9.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button9.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button9.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button9.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button9.Location = new System.Drawing.Point(5, 322);
+            this.button9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button9.TabIndex = FASTEN_SAVE_FLAG;
+            this.button9.Text = "8";
+            this.button9.UseVisualStyleBackColor = false;
+            // 
+            // button8
+            // 
+            this.button8.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button8.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button8.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button8.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button8.Location = new System.Drawing.Point(6, 285);
+            this.button8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button8.TabIndex = FASTEN_SAVE_FLAG;
+            this.button8.Text = "7";
+            this.button8.UseVisualStyleBackColor = false;
+            // 
+            // button7
+            // 
+            this.button7.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button7.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button7.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button7.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button7.Location = new System.Drawing.Point(6, 248);
+            this.button7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button7.TabIndex = FASTEN_SAVE_FLAG;
+            this.button7.Text = "6";
+            this.button7.UseVisualStyleBackColor = false;
+            // 
+            // button6
+            // 
+            this.button6.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button6.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button6.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button6.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button6.Location = new System.Drawing.Point(5, 211);
+            this.button6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button6.TabIndex = FASTEN_SAVE_FLAG;
+            this.button6.Text = "5";
+            this.button6.UseVisualStyleBackColor = false;
+            // 
+            // button5
+            // 
+            this.button5.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button5.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button5.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button5.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button5.Location = new System.Drawing.Point(6, 174);
+            this.button5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button5.TabIndex = FASTEN_SAVE_FLAG;
+            this.button5.Text = "4";
+            this.button5.UseVisualStyleBackColor = false;
+            // 
+            // button4
+            // 
+            this.button4.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button4.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button4.Location = new System.Drawing.Point(5, CNT_SEQ_TQ_NUM137);
+            this.button4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button4.TabIndex = FASTEN_SAVE_FLAG;
+            this.button4.Text = "3";
+            this.button4.UseVisualStyleBackColor = false;
+            // 
+            // button3
+            // 
+            this.button3.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button3.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button3.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button3.Location = new System.Drawing.Point(5, CNT_SEQ_TQ_NUM100);
+            this.button3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button3.TabIndex = FASTEN_SAVE_FLAG;
+            this.button3.Text = "2";
+            this.button3.UseVisualStyleBackColor = false;
+            // 
+            // button2
+            // 
+            this.button2.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button2.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button2.Location = new System.Drawing.Point(4, TORQUE_COMPENSATION);
+            this.button2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, FASTEN_TURNS_TIMES_CHECK3);
+            this.button2.TabIndex = FASTEN_SAVE_FLAG;
+            this.button2.Text = "1";
+            this.button2.UseVisualStyleBackColor = false;
+            // 
+            // button14
+            // 
+            this.button14.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button14.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button14.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button14.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button14.Location = new System.Drawing.Point(786, 8);
+            this.button14.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button14.Name = "button14";
+            this.button14.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button14.TabIndex = FASTEN_SAVE_FLAG;
+            this.button14.Text = "TORQUE TUNING (-10% ~ +10%)";
+            this.button14.UseVisualStyleBackColor = false;
+            // 
+            // button10
+            // 
+            this.button10.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button10.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button10.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button10.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button10.Location = new System.Drawing.Point(644, 8);
+            this.button10.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button10.Name = "button10";
+            this.button10.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button10.TabIndex = FASTEN_SAVE_FLAG;
+            this.button10.Text = "SOFT START (ms)";
+            this.button10.UseVisualStyleBackColor = false;
+            // 
+            // button23
+            // 
+            this.button23.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button23.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button23.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button23.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button23.Location = new System.Drawing.Point(502, 8);
+            this.button23.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button23.Name = "button23";
+            this.button23.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button23.TabIndex = FASTEN_SAVE_FLAG;
+            this.button23.Text = "MIN ANGLE (TURN)";
+            this.button23.UseVisualStyleBackColor = false;
+            // 
+            // button12
+            // 
+            this.button12.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button12.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button12.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button12.Location = new System.Drawing.Point(360, 8);
+            this.button12.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button12.TabIndex = FASTEN_SAVE_FLAG;
+            this.button12.Text = "MAX ANGLE (TURN)";
+            this.button12.UseVisualStyleBackColor = false;
+            // 
+            // button11
+            // 
+            this.button11.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button11.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button11.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button11.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button11.Location = new System.Drawing.Point(218, 8);
+            this.button11.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button11.Name = "button11";
+            this.button11.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button11.TabIndex = FASTEN_SAVE_FLAG;
+            this.button11.Text = "SPEED (RPM)";
+            this.button11.UseVisualStyleBackColor = false;
+            // 
+            // button24
+            // 
+            this.button24.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button24.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button24.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button24.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button24.Location = new System.Drawing.Point(COUNT_MODE, 8);
+            this.button24.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button24.Name = "button24";
+            this.button24.Size = new System.Drawing.Size(MS_PG1, TORQUE_COMPENSATION2);
+            this.button24.TabIndex = FASTEN_SAVE_FLAG;
+            this.button24.Text = "TORQUE";
+            this.button24.UseVisualStyleBackColor = false;
+            // 
+            // button1
+            // 
+            this.button1.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.button1.Cursor = System.Windows.Forms.Cursors.Default;
+            this.button1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button1.Location = new System.Drawing.Point(4, 8);
+            this.button1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(DISPLAY_COMPLATE_FASTEN, TORQUE_COMPENSATION2);
+            this.button1.TabIndex = FASTEN_SAVE_FLAG;
+            this.button1.Text = "PRESET NO";
+            this.button1.UseVisualStyleBackColor = false;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.groupBox54);
+            this.tabPage2.Controls.Add(this.groupBox24);
+            this.tabPage2.Controls.Add(this.groupBox15);
+            this.tabPage2.Controls.Add(this.groupBox53);
+            this.tabPage2.Controls.Add(this.groupBox6);
+            this.tabPage2.Controls.Add(this.groupBox16);
+            this.tabPage2.Controls.Add(this.groupBox48);
+            this.tabPage2.Controls.Add(this.groupBox47);
+            this.tabPage2.Controls.Add(this.groupBox11);
+            this.tabPage2.Controls.Add(this.groupBox42);
+            this.tabPage2.Controls.Add(this.groupBox34);
+            this.tabPage2.Controls.Add(this.groupBox9);
+            this.tabPage2.Controls.Add(this.groupBox7);
+            this.tabPage2.Controls.Add(this.groupBox8);
+            this.tabPage2.Location = new System.Drawing.Point(4, FLAG_KEYRESET_COUNTSTART);
+            this.tabPage2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tabPage2.Size = new System.Drawing.Size(932, 607);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "Controller Setting";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // groupBox54
+            // 
+            this.groupBox54.Controls.Add(this.rbFrontKeyButton1);
+            this.groupBox54.Controls.Add(this.label8);
+            this.groupBox54.Controls.Add(this.rbFrontKeyButton2);
+            this.groupBox54.Location = new System.Drawing.Point(247, 324);
+            this.groupBox54.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox54.Name = "groupBox54";
+            this.groupBox54.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox54.Size = new System.Drawing.Size(208, TORQUE_COMPENSATION7);
+            this.groupBox54.TabIndex = FASTEN_TURNS_TIMES_CHECK1;
+            this.groupBox54.TabStop = false;
+            this.groupBox54.Text = "Front key button lock setting";
+            // 
+            // rbFrontKeyButton1
+            // 
+            this.rbFrontKeyButton1.AutoSize = true;
+            this.rbFrontKeyButton1.Location = new System.Drawing.Point(DRIVER_MODEL, FLAG_KEYRESET_COUNTSTART);
+            this.rbFrontKeyButton1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbFrontKeyButton1.Name = "rbFrontKeyButton1";
+            this.rbFrontKeyButton1.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, TQ_UP_OUT_TIME);
+            this.rbFrontKeyButton1.TabIndex = FASTEN_SPEED1;
+            this.rbFrontKeyButton1.TabStop = true;
+            this.rbFrontKeyButton1.Text = "Disable";
+            this.rbFrontKeyButton1.UseVisualStyleBackColor = true;
+            this.rbFrontKeyButton1.CheckedChanged += new System.EventHandler(this.rbFrontKeyButton1_CheckedChanged);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label8.Location = new System.Drawing.Point(ERROR6, FLAG_KEYRESET_COUNTSTART);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label8.TabIndex = FASTEN_TURNS5;
+            this.label8.Text = "P49";
+            // 
+            // rbFrontKeyButton2
+            // 
+            this.rbFrontKeyButton2.AutoSize = true;
+            this.rbFrontKeyButton2.Location = new System.Drawing.Point(COUNT_START_DELAY_TIME, FASTEN_TURNS8);
+            this.rbFrontKeyButton2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbFrontKeyButton2.Name = "rbFrontKeyButton2";
+            this.rbFrontKeyButton2.Size = new System.Drawing.Size(SENSOR_IO, TQ_UP_OUT_TIME);
+            this.rbFrontKeyButton2.TabIndex = FASTEN_SAVE_FLAG;
+            this.rbFrontKeyButton2.TabStop = true;
+            this.rbFrontKeyButton2.Text = "Enable";
+            this.rbFrontKeyButton2.UseVisualStyleBackColor = true;
+            this.rbFrontKeyButton2.CheckedChanged += new System.EventHandler(this.rbFrontKeyButton1_CheckedChanged);
+            // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.rb_CycleRestKeyStatus1);
+            this.groupBox24.Controls.Add(this.label67);
+            this.groupBox24.Controls.Add(this.rb_CycleRestKeyStatus2);
+            this.groupBox24.Location = new System.Drawing.Point(247, 255);
+            this.groupBox24.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox24.Size = new System.Drawing.Size(208, UNIT);
+            this.groupBox24.TabIndex = FASTEN_TURNS_TIMES_CHECK1;
+            this.groupBox24.TabStop = false;
+            this.groupBox24.Text = "Cycle reset key button setting";
+            // 
+            // rb_CycleRestKeyStatus1
+            // 
+            this.rb_CycleRestKeyStatus1.AutoSize = true;
+            this.rb_CycleRestKeyStatus1.Location = new System.Drawing.Point(DRIVER_MODEL, FLAG_KEYRESET_COUNTSTART);
+            this.rb_CycleRestKeyStatus1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_CycleRestKeyStatus1.Name = "rb_CycleRestKeyStatus1";
+            this.rb_CycleRestKeyStatus1.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, TQ_UP_OUT_TIME);
+            this.rb_CycleRestKeyStatus1.TabIndex = FASTEN_SPEED1;
+            this.rb_CycleRestKeyStatus1.TabStop = true;
+            this.rb_CycleRestKeyStatus1.Text = "Disable";
+            this.rb_CycleRestKeyStatus1.UseVisualStyleBackColor = true;
+            this.rb_CycleRestKeyStatus1.CheckedChanged += new System.EventHandler(this.rb_CycleRestKeyStatus1_CheckedChanged);
+            // 
+            // label67
+            // 
+            this.label67.AutoSize = true;
+            this.label67.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label67.Location = new System.Drawing.Point(ERROR6, FLAG_KEYRESET_COUNTSTART);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label67.TabIndex = FASTEN_TURNS5;
+            this.label67.Text = "P29";
+            // 
+            // rb_CycleRestKeyStatus2
+            // 
+            this.rb_CycleRestKeyStatus2.AutoSize = true;
+            this.rb_CycleRestKeyStatus2.Location = new System.Drawing.Point(COUNT_START_DELAY_TIME, FASTEN_TURNS8);
+            this.rb_CycleRestKeyStatus2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_CycleRestKeyStatus2.Name = "rb_CycleRestKeyStatus2";
+            this.rb_CycleRestKeyStatus2.Size = new System.Drawing.Size(SENSOR_IO, TQ_UP_OUT_TIME);
+            this.rb_CycleRestKeyStatus2.TabIndex = FASTEN_SAVE_FLAG;
+            this.rb_CycleRestKeyStatus2.TabStop = true;
+            this.rb_CycleRestKeyStatus2.Text = "Enable";
+            this.rb_CycleRestKeyStatus2.UseVisualStyleBackColor = true;
+            this.rb_CycleRestKeyStatus2.CheckedChanged += new System.EventHandler(this.rb_CycleRestKeyStatus1_CheckedChanged);
+            // 
+            // groupBox15
+            // 
+            this.groupBox15.Controls.Add(this.rbExtIOSelect5);
+            this.groupBox15.Controls.Add(this.rbExtIOSelect4);
+            this.groupBox15.Controls.Add(this.label87);
+            this.groupBox15.Controls.Add(this.label33);
+            this.groupBox15.Controls.Add(this.rbExtIOSelect3);
+            this.groupBox15.Controls.Add(this.rbExtIOSelect2);
+            this.groupBox15.Controls.Add(this.rbExtIOSelect1);
+            this.groupBox15.Controls.Add(this.rbExtIOSelect0);
+            this.groupBox15.Location = new System.Drawing.Point(6, FASTEN_SPEED2);
+            this.groupBox15.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox15.Size = new System.Drawing.Size(450, CNT_SEQ_TQ_NUM129);
+            this.groupBox15.TabIndex = FASTEN_TURNS2;
+            this.groupBox15.TabStop = false;
+            this.groupBox15.Text = "External IO Function Select";
+            // 
+            // rbExtIOSelect5
+            // 
+            this.rbExtIOSelect5.AutoSize = true;
+            this.rbExtIOSelect5.Location = new System.Drawing.Point(FASTEN_SPEED5, CNT_SEQ_TQ_NUM104);
+            this.rbExtIOSelect5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect5.Name = "rbExtIOSelect5";
+            this.rbExtIOSelect5.Size = new System.Drawing.Size(337, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect5.TabIndex = FASTEN_TURNS5;
+            this.rbExtIOSelect5.TabStop = true;
+            this.rbExtIOSelect5.Text = "Input / Output : for PLC except Run by manual screwdriver";
+            this.rbExtIOSelect5.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect5.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // rbExtIOSelect4
+            // 
+            this.rbExtIOSelect4.AutoSize = true;
+            this.rbExtIOSelect4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.rbExtIOSelect4.Location = new System.Drawing.Point(285, DISPLAY_COMPLATE_FASTEN);
+            this.rbExtIOSelect4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect4.Name = "rbExtIOSelect4";
+            this.rbExtIOSelect4.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM125, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect4.TabIndex = FASTEN_TURNS4;
+            this.rbExtIOSelect4.TabStop = true;
+            this.rbExtIOSelect4.Text = "Bit socket selector";
+            this.rbExtIOSelect4.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect4.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // label87
+            // 
+            this.label87.AutoSize = true;
+            this.label87.Location = new System.Drawing.Point(FASTEN_TURNS_TIMES_CHECK2, REAL_TORQUE_ERROR);
+            this.label87.Name = "label87";
+            this.label87.Size = new System.Drawing.Size(302, FASTEN_SPEED5);
+            this.label87.TabIndex = FASTEN_TURNS3;
+            this.label87.Text = "except Run && Forward/Reverse by manual screwdriver";
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label33.Location = new System.Drawing.Point(400, TORQUE_COMPENSATION4);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label33.TabIndex = FASTEN_TURNS2;
+            this.label33.Text = "P64";
+            // 
+            // rbExtIOSelect3
+            // 
+            this.rbExtIOSelect3.AutoSize = true;
+            this.rbExtIOSelect3.Location = new System.Drawing.Point(FASTEN_SPEED5, COUNTER_FEEDER);
+            this.rbExtIOSelect3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect3.Name = "rbExtIOSelect3";
+            this.rbExtIOSelect3.Size = new System.Drawing.Size(MS_PG8, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect3.TabIndex = FASTEN_TURNS1;
+            this.rbExtIOSelect3.TabStop = true;
+            this.rbExtIOSelect3.Text = "Input / Output : for PLC";
+            this.rbExtIOSelect3.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect3.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // rbExtIOSelect2
+            // 
+            this.rbExtIOSelect2.AutoSize = true;
+            this.rbExtIOSelect2.Location = new System.Drawing.Point(FASTEN_SPEED5, TORQUE_COMPENSATION2);
+            this.rbExtIOSelect2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect2.Name = "rbExtIOSelect2";
+            this.rbExtIOSelect2.Size = new System.Drawing.Size(319, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect2.TabIndex = FASTEN_TURNS1;
+            this.rbExtIOSelect2.TabStop = true;
+            this.rbExtIOSelect2.Text = "Input: torque # selecting by 8 sensors /Output: for PLC";
+            this.rbExtIOSelect2.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect2.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // rbExtIOSelect1
+            // 
+            this.rbExtIOSelect1.AutoSize = true;
+            this.rbExtIOSelect1.Location = new System.Drawing.Point(FASTEN_SPEED5, FASTEN_TURNS_TIMES_CHECK4);
+            this.rbExtIOSelect1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect1.Name = "rbExtIOSelect1";
+            this.rbExtIOSelect1.Size = new System.Drawing.Size(MS_PG8, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect1.TabIndex = FASTEN_TURNS1;
+            this.rbExtIOSelect1.TabStop = true;
+            this.rbExtIOSelect1.Text = "Input / Output : for PLC";
+            this.rbExtIOSelect1.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect1.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // rbExtIOSelect0
+            // 
+            this.rbExtIOSelect0.AutoSize = true;
+            this.rbExtIOSelect0.Location = new System.Drawing.Point(FASTEN_SPEED5, 16);
+            this.rbExtIOSelect0.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbExtIOSelect0.Name = "rbExtIOSelect0";
+            this.rbExtIOSelect0.Size = new System.Drawing.Size(367, TQ_UP_OUT_TIME);
+            this.rbExtIOSelect0.TabIndex = FASTEN_TURNS1;
+            this.rbExtIOSelect0.TabStop = true;
+            this.rbExtIOSelect0.Text = "Input:torque # selecting by 8 sensors /Output:selected torque #";
+            this.rbExtIOSelect0.UseVisualStyleBackColor = true;
+            this.rbExtIOSelect0.CheckedChanged += new System.EventHandler(this.rbExtIOSelect0_CheckedChanged);
+            // 
+            // groupBox53
+            // 
+            this.groupBox53.Controls.Add(this.rbReverseSelect1);
+            this.groupBox53.Controls.Add(this.rbReverseSelect0);
+            this.groupBox53.Controls.Add(this.label43);
+            this.groupBox53.Location = new System.Drawing.Point(247, 199);
+            this.groupBox53.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox53.Name = "groupBox53";
+            this.groupBox53.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox53.Size = new System.Drawing.Size(208, TORQUE_COMPENSATION1);
+            this.groupBox53.TabIndex = FASTEN_TURNS3;
+            this.groupBox53.TabStop = false;
+            this.groupBox53.Text = "Reverse select";
+            // 
+            // rbReverseSelect1
+            // 
+            this.rbReverseSelect1.AutoSize = true;
+            this.rbReverseSelect1.Location = new System.Drawing.Point(COUNT_START_DELAY_TIME, DRIVER_MODEL);
+            this.rbReverseSelect1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbReverseSelect1.Name = "rbReverseSelect1";
+            this.rbReverseSelect1.Size = new System.Drawing.Size(SENSOR_IO, TQ_UP_OUT_TIME);
+            this.rbReverseSelect1.TabIndex = FASTEN_TURNS5;
+            this.rbReverseSelect1.TabStop = true;
+            this.rbReverseSelect1.Text = "Enable";
+            this.rbReverseSelect1.UseVisualStyleBackColor = true;
+            this.rbReverseSelect1.CheckedChanged += new System.EventHandler(this.rbReverseSelect0_CheckedChanged);
+            // 
+            // rbReverseSelect0
+            // 
+            this.rbReverseSelect0.AutoSize = true;
+            this.rbReverseSelect0.Location = new System.Drawing.Point(DRIVER_MODEL, FASTEN_TURNS2);
+            this.rbReverseSelect0.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbReverseSelect0.Name = "rbReverseSelect0";
+            this.rbReverseSelect0.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, TQ_UP_OUT_TIME);
+            this.rbReverseSelect0.TabIndex = FASTEN_TURNS4;
+            this.rbReverseSelect0.TabStop = true;
+            this.rbReverseSelect0.Text = "Disable";
+            this.rbReverseSelect0.UseVisualStyleBackColor = true;
+            this.rbReverseSelect0.CheckedChanged += new System.EventHandler(this.rbReverseSelect0_CheckedChanged);
+            // 
+            // label43
+            // 
+            this.label43.AutoSize = true;
+            this.label43.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.Location = new System.Drawing.Point(ERROR6, FASTEN_TURNS1);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label43.TabIndex = FASTEN_TURNS2;
+            this.label43.Text = "P30";
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.rbSelectSound2);
+            this.groupBox6.Controls.Add(this.rbSelectSound1);
+            this.groupBox6.Controls.Add(this.label42);
+            this.groupBox6.Location = new System.Drawing.Point(247, MS_PG5);
+            this.groupBox6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox6.Size = new System.Drawing.Size(208, SOFT_START6);
+            this.groupBox6.TabIndex = FASTEN_TURNS3;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "Select Sound";
+            // 
+            // rbSelectSound2
+            // 
+            this.rbSelectSound2.AutoSize = true;
+            this.rbSelectSound2.Location = new System.Drawing.Point(COUNT_START_DELAY_TIME, TQ_UP_OUT_TIME);
+            this.rbSelectSound2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbSelectSound2.Name = "rbSelectSound2";
+            this.rbSelectSound2.Size = new System.Drawing.Size(SOFT_START3, TQ_UP_OUT_TIME);
+            this.rbSelectSound2.TabIndex = FASTEN_TURNS5;
+            this.rbSelectSound2.TabStop = true;
+            this.rbSelectSound2.Text = "ON";
+            this.rbSelectSound2.UseVisualStyleBackColor = true;
+            this.rbSelectSound2.CheckedChanged += new System.EventHandler(this.rbSelectSound1_CheckedChanged);
+            // 
+            // rbSelectSound1
+            // 
+            this.rbSelectSound1.AutoSize = true;
+            this.rbSelectSound1.Location = new System.Drawing.Point(DRIVER_MODEL, FASTEN_TURNS2);
+            this.rbSelectSound1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbSelectSound1.Name = "rbSelectSound1";
+            this.rbSelectSound1.Size = new System.Drawing.Size(SOFT_START8, TQ_UP_OUT_TIME);
+            this.rbSelectSound1.TabIndex = FASTEN_TURNS4;
+            this.rbSelectSound1.TabStop = true;
+            this.rbSelectSound1.Text = "OFF";
+            this.rbSelectSound1.UseVisualStyleBackColor = true;
+            this.rbSelectSound1.CheckedChanged += new System.EventHandler(this.rbSelectSound1_CheckedChanged);
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label42.Location = new System.Drawing.Point(ERROR6, FASTEN_TURNS1);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label42.TabIndex = FASTEN_TURNS2;
+            this.label42.Text = "P65";
+            // 
+            // groupBox16
+            // 
+            this.groupBox16.Controls.Add(this.rbUsbRs2322);
+            this.groupBox16.Controls.Add(this.rbUsbRs2321);
+            this.groupBox16.Controls.Add(this.label35);
+            this.groupBox16.Location = new System.Drawing.Point(6, MS_PG5);
+            this.groupBox16.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox16.Name = "groupBox16";
+            this.groupBox16.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox16.Size = new System.Drawing.Size(235, SOFT_START6);
+            this.groupBox16.TabIndex = FASTEN_TURNS3;
+            this.groupBox16.TabStop = false;
+            this.groupBox16.Text = "Select USB / RS232";
+            // 
+            // rbUsbRs2322
+            // 
+            this.rbUsbRs2322.AutoSize = true;
+            this.rbUsbRs2322.Location = new System.Drawing.Point(CNT_MODEL1, FASTEN_TURNS2);
+            this.rbUsbRs2322.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbUsbRs2322.Name = "rbUsbRs2322";
+            this.rbUsbRs2322.Size = new System.Drawing.Size(TORQUE_COMPENSATION, TQ_UP_OUT_TIME);
+            this.rbUsbRs2322.TabIndex = FASTEN_TURNS5;
+            this.rbUsbRs2322.TabStop = true;
+            this.rbUsbRs2322.Text = "RS232";
+            this.rbUsbRs2322.UseVisualStyleBackColor = true;
+            this.rbUsbRs2322.CheckedChanged += new System.EventHandler(this.rbUsbRs2321_CheckedChanged);
+            // 
+            // rbUsbRs2321
+            // 
+            this.rbUsbRs2321.AutoSize = true;
+            this.rbUsbRs2321.Location = new System.Drawing.Point(FASTEN_TURNS7, FASTEN_TURNS2);
+            this.rbUsbRs2321.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rbUsbRs2321.Name = "rbUsbRs2321";
+            this.rbUsbRs2321.Size = new System.Drawing.Size(SOCKET_BIT_SELECT_VALUE, TQ_UP_OUT_TIME);
+            this.rbUsbRs2321.TabIndex = FASTEN_TURNS4;
+            this.rbUsbRs2321.TabStop = true;
+            this.rbUsbRs2321.Text = "USB";
+            this.rbUsbRs2321.UseVisualStyleBackColor = true;
+            this.rbUsbRs2321.CheckedChanged += new System.EventHandler(this.rbUsbRs2321_CheckedChanged);
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label35.Location = new System.Drawing.Point(191, FASTEN_TURNS2);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label35.TabIndex = FASTEN_TURNS2;
+            this.label35.Text = "P59";
+            // 
+            // groupBox48
+            // 
+            this.groupBox48.Controls.Add(this.label137);
+            this.groupBox48.Controls.Add(this.label135);
+            this.groupBox48.Controls.Add(this.tb_ErrorClearTime);
+            this.groupBox48.Controls.Add(this.label136);
+            this.groupBox48.Location = new System.Drawing.Point(6, 324);
+            this.groupBox48.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox48.Name = "groupBox48";
+            this.groupBox48.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox48.Size = new System.Drawing.Size(234, TORQUE_COMPENSATION7);
+            this.groupBox48.TabIndex = FLAG_KEYRESET_COUNTSTART;
+            this.groupBox48.TabStop = false;
+            this.groupBox48.Text = "Error display reset time";
+            // 
+            // label137
+            // 
+            this.label137.AutoSize = true;
+            this.label137.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM111, FASTEN_TURN_OVER_LIMIT);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(CNT_SEQ_TQ_NUM106, FASTEN_SPEED5);
+            this.label137.TabIndex = FASTEN_TURNS_TIMES_CHECK1;
+            this.label137.Text = "(0 = Manual reset)";
+            // 
+            // label135
+            // 
+            this.label135.AutoSize = true;
+            this.label135.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM111, FASTEN_TURNS7);
+            this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(SOFT_START4, FASTEN_SPEED5);
+            this.label135.TabIndex = REVERSE_ENABLE;
+            this.label135.Text = "0.1sec";
+            // 
+            // tb_ErrorClearTime
+            // 
+            this.tb_ErrorClearTime.BackColor = System.Drawing.Color.White;
+            this.tb_ErrorClearTime.DecimalPlaces = 1;
+            this.tb_ErrorClearTime.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tb_ErrorClearTime.Location = new System.Drawing.Point(FASTEN_TURNS_TIMES_CHECK2, FASTEN_TURNS6);
+            this.tb_ErrorClearTime.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tb_ErrorClearTime.Maximum = new decimal(new int[] {
+            FASTEN_SAVE_FLAG,
+            0,
+            0,
+            0});
+            this.tb_ErrorClearTime.Name = "tb_ErrorClearTime";
+            this.tb_ErrorClearTime.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, FASTEN_TURNS1);
+            this.tb_ErrorClearTime.TabIndex = FLAG_KEYRESET_COUNTSTART;
+            this.tb_ErrorClearTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tb_ErrorClearTime.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.tb_ErrorClearTime.ValueChanged += new System.EventHandler(this.tb_ErrorClearTime_ValueChanged);
+            // 
+            // label136
+            // 
+            this.label136.AutoSize = true;
+            this.label136.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label136.Location = new System.Drawing.Point(191, FASTEN_SPEED4);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label136.TabIndex = FASTEN_TURNS5;
+            this.label136.Text = "P60";
+            // 
+            // groupBox47
+            // 
+            this.groupBox47.Controls.Add(this.label107);
+            this.groupBox47.Controls.Add(this.label134);
+            this.groupBox47.Controls.Add(this.tbConvertedTorque);
+            this.groupBox47.Controls.Add(this.label133);
+            this.groupBox47.Location = new System.Drawing.Point(6, 255);
+            this.groupBox47.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox47.Name = "groupBox47";
+            this.groupBox47.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox47.Size = new System.Drawing.Size(234, UNIT);
+            this.groupBox47.TabIndex = FLAG_KEYRESET_COUNTSTART;
+            this.groupBox47.TabStop = false;
+            this.groupBox47.Text = "Converted torque limit setting";
+            // 
+            // label107
+            // 
+            this.label107.AutoSize = true;
+            this.label107.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM120, SOFT_START1);
+            this.label107.Name = "label107";
+            this.label107.Size = new System.Drawing.Size(FASTEN_TOTAL_TIME, FASTEN_SPEED5);
+            this.label107.TabIndex = REVERSE_ENABLE;
+            this.label107.Text = "0 : Not use";
+            // 
+            // label134
+            // 
+            this.label134.AutoSize = true;
+            this.label134.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM120, FASTEN_TURNS7);
+            this.label134.Name = "label134";
+            this.label134.Size = new System.Drawing.Size(ERROR_CLEAR_TIME, FASTEN_SPEED5);
+            this.label134.TabIndex = REVERSE_ENABLE;
+            this.label134.Text = "% (0 ~25)";
+            // 
+            // tbConvertedTorque
+            // 
+            this.tbConvertedTorque.BackColor = System.Drawing.Color.White;
+            this.tbConvertedTorque.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbConvertedTorque.Location = new System.Drawing.Point(FASTEN_TURNS_TIMES_CHECK2, FASTEN_TURNS7);
+            this.tbConvertedTorque.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbConvertedTorque.Maximum = new decimal(new int[] {
+            FASTEN_TURNS5,
+            0,
+            0,
+            0});
+            this.tbConvertedTorque.Name = "tbConvertedTorque";
+            this.tbConvertedTorque.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, FASTEN_TURNS1);
+            this.tbConvertedTorque.TabIndex = FLAG_KEYRESET_COUNTSTART;
+            this.tbConvertedTorque.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbConvertedTorque.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.tbConvertedTorque.ValueChanged += new System.EventHandler(this.tbConvertedTorque_ValueChanged);
+            // 
+            // label133
+            // 
+            this.label133.AutoSize = true;
+            this.label133.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label133.Location = new System.Drawing.Point(191, FASTEN_TURNS8);
+            this.label133.Name = "label133";
+            this.label133.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label133.TabIndex = FASTEN_TURNS5;
+            this.label133.Text = "P87";
+            // 
+            // groupBox11
+            // 
+            this.groupBox11.Controls.Add(this.label28);
+            this.groupBox11.Controls.Add(this.label29);
+            this.groupBox11.Controls.Add(this.label24);
+            this.groupBox11.Controls.Add(this.tbRisingSpeed);
+            this.groupBox11.Location = new System.Drawing.Point(689, 205);
+            this.groupBox11.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox11.Name = "groupBox11";
+            this.groupBox11.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox11.Size = new System.Drawing.Size(236, COUNT_MODE);
+            this.groupBox11.TabIndex = FASTEN_TURNS8;
+            this.groupBox11.TabStop = false;
+            this.groupBox11.Text = "Motor acceleration";
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(SELECT_LOCK_FUNCTION, SOCKET_BIT_SELECT_VALUE);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(FASTEN_TURNS5, FASTEN_SPEED5);
+            this.label28.TabIndex = 2;
+            this.label28.Text = "ms";
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM114, SOCKET_BIT_SELECT_VALUE);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(REAL_TORQUE_ERROR, FASTEN_SPEED5);
+            this.label29.TabIndex = 2;
+            this.label29.Text = "( 10 ~ 200ms )";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label24.Location = new System.Drawing.Point(MS_PG14, FASTEN_TURNS4);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label24.TabIndex = 1;
+            this.label24.Text = "P81";
+            // 
+            // tbRisingSpeed
+            // 
+            this.tbRisingSpeed.BackColor = System.Drawing.Color.White;
+            this.tbRisingSpeed.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbRisingSpeed.Location = new System.Drawing.Point(FASTEN_SPEED4, SOFT_START2);
+            this.tbRisingSpeed.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbRisingSpeed.Maximum = new decimal(new int[] {
+            200,
+            0,
+            0,
+            0});
+            this.tbRisingSpeed.Minimum = new decimal(new int[] {
+            FASTEN_SAVE_FLAG,
+            0,
+            0,
+            0});
+            this.tbRisingSpeed.Name = "tbRisingSpeed";
+            this.tbRisingSpeed.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, FASTEN_TURNS1);
+            this.tbRisingSpeed.TabIndex = DRIVER_MODEL;
+            this.tbRisingSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbRisingSpeed.Value = new decimal(new int[] {
+            FASTEN_SAVE_FLAG,
+            0,
+            0,
+            0});
+            this.tbRisingSpeed.ValueChanged += new System.EventHandler(this.tbRisingSpeed_ValueChanged);
+            // 
+            // groupBox42
+            // 
+            this.groupBox42.Controls.Add(this.rb_AutoUpdate2);
+            this.groupBox42.Controls.Add(this.rb_AutoUpdate1);
+            this.groupBox42.Controls.Add(this.label121);
+            this.groupBox42.Location = new System.Drawing.Point(6, 199);
+            this.groupBox42.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox42.Name = "groupBox42";
+            this.groupBox42.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox42.Size = new System.Drawing.Size(235, TORQUE_COMPENSATION1);
+            this.groupBox42.TabIndex = FASTEN_TURNS6;
+            this.groupBox42.TabStop = false;
+            this.groupBox42.Text = "Data Monitoring";
+            // 
+            // rb_AutoUpdate2
+            // 
+            this.rb_AutoUpdate2.AutoSize = true;
+            this.rb_AutoUpdate2.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM106, FASTEN_TURNS4);
+            this.rb_AutoUpdate2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_AutoUpdate2.Name = "rb_AutoUpdate2";
+            this.rb_AutoUpdate2.Size = new System.Drawing.Size(PASSWORD, TQ_UP_OUT_TIME);
+            this.rb_AutoUpdate2.TabIndex = FASTEN_TURNS_TIMES_CHECK1;
+            this.rb_AutoUpdate2.TabStop = true;
+            this.rb_AutoUpdate2.Text = "RenbeNor";
+            this.rb_AutoUpdate2.UseVisualStyleBackColor = true;
+            this.rb_AutoUpdate2.CheckedChanged += new System.EventHandler(this.rb_AutoUpdate1_CheckedChanged);
+            // 
+            // rb_AutoUpdate1
+            // 
+            this.rb_AutoUpdate1.AutoSize = true;
+            this.rb_AutoUpdate1.Location = new System.Drawing.Point(FASTEN_TURNS3, FASTEN_TURNS4);
+            this.rb_AutoUpdate1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_AutoUpdate1.Name = "rb_AutoUpdate1";
+            this.rb_AutoUpdate1.Size = new System.Drawing.Size(COUNT_LIMIT_TIME, TQ_UP_OUT_TIME);
+            this.rb_AutoUpdate1.TabIndex = REVERSE_ENABLE;
+            this.rb_AutoUpdate1.TabStop = true;
+            this.rb_AutoUpdate1.Text = "Com Port";
+            this.rb_AutoUpdate1.UseVisualStyleBackColor = true;
+            this.rb_AutoUpdate1.CheckedChanged += new System.EventHandler(this.rb_AutoUpdate1_CheckedChanged);
+            // 
+            // label121
+            // 
+            this.label121.AutoSize = true;
+            this.label121.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label121.Location = new System.Drawing.Point(191, 17);
+            this.label121.Name = "label121";
+            this.label121.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label121.TabIndex = FASTEN_TURNS5;
+            this.label121.Text = "P86";
+            // 
+            // groupBox34
+            // 
+            this.groupBox34.Controls.Add(this.rb_ITVUse2);
+            this.groupBox34.Controls.Add(this.rb_ITVUse1);
+            this.groupBox34.Controls.Add(this.label81);
+            this.groupBox34.Controls.Add(this.label86);
+            this.groupBox34.Location = new System.Drawing.Point(463, 205);
+            this.groupBox34.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox34.Name = "groupBox34";
+            this.groupBox34.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox34.Size = new System.Drawing.Size(219, COUNT_MODE);
+            this.groupBox34.TabIndex = TQ_UP_OUT_TIME;
+            this.groupBox34.TabStop = false;
+            this.groupBox34.Text = "Air regulator control";
+            // 
+            // rb_ITVUse2
+            // 
+            this.rb_ITVUse2.AutoSize = true;
+            this.rb_ITVUse2.Location = new System.Drawing.Point(CNT_SEQ_TQ_NUM117, FASTEN_TURN_OVER_LIMIT);
+            this.rb_ITVUse2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_ITVUse2.Name = "rb_ITVUse2";
+            this.rb_ITVUse2.Size = new System.Drawing.Size(LOOSEN_TIME_LIMIT, TQ_UP_OUT_TIME);
+            this.rb_ITVUse2.TabIndex = FASTEN_SPEED1;
+            this.rb_ITVUse2.TabStop = true;
+            this.rb_ITVUse2.Text = "Disable";
+            this.rb_ITVUse2.UseVisualStyleBackColor = true;
+            this.rb_ITVUse2.CheckedChanged += new System.EventHandler(this.rb_ITVUse1_CheckedChanged);
+            // 
+            // rb_ITVUse1
+            // 
+            this.rb_ITVUse1.AutoSize = true;
+            this.rb_ITVUse1.Location = new System.Drawing.Point(FLAG_KEYRESET_COUNTSTART, FASTEN_TURN_OVER_LIMIT);
+            this.rb_ITVUse1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_ITVUse1.Name = "rb_ITVUse1";
+            this.rb_ITVUse1.Size = new System.Drawing.Size(SENSOR_IO, TQ_UP_OUT_TIME);
+            this.rb_ITVUse1.TabIndex = FASTEN_SAVE_FLAG;
+            this.rb_ITVUse1.TabStop = true;
+            this.rb_ITVUse1.Text = "Enable";
+            this.rb_ITVUse1.UseVisualStyleBackColor = true;
+            this.rb_ITVUse1.CheckedChanged += new System.EventHandler(this.rb_ITVUse1_CheckedChanged);
+            // 
+            // label81
+            // 
+            this.label81.AutoSize = true;
+            this.label81.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label81.Location = new System.Drawing.Point(MS_PG12, DRIVER_MODEL);
+            this.label81.Name = "label81";
+            this.label81.Size = new System.Drawing.Size(FASTEN_TURNS_TIMES_CHECK7, FASTEN_SPEED8);
+            this.label81.TabIndex = 1;
+            this.label81.Text = "P82";
+        }
+    }
+}
