@@ -10,12 +10,6 @@ namespace RenbeNor
     using System.IO.Ports;
     using System.Runtime.ExceptionServices;
     using System.Windows.Forms;
-    using LightBulbData;
-    using NationalInstruments.DAQmx;
-    using NationalInstruments.UI;
-    using NationalInstruments.UI.WindowsForms;
-    using NationalInstruments;
-    using Graph = NationalInstruments.UI.WindowsForms.Graph;
 
     public partial class main : Form
     {

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Threading;
 using Microsoft.Win32;
 using System.Timers;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace RenbeNor
 { 
@@ -33,6 +32,12 @@ namespace RenbeNor
         private const double CONVETER_ozfin = 13.89;   // (Kgm -> ozfin)
 
         private const int D_MAX_SAVE_NO = 17;
+
+        private const char STX = (char)0x02;
+        private const char ETX = (char)0x03;
+        private const char ACK = (char)0x06;
+        private const char NAK = (char)0x15;
+        private const char US = (char)0x1F;
         /// <summary>
         /// RS232C CONNECT COMMAND
         /// 

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Forms;
 using System.Threading;
+using RenbeNor.Properties;
 
 namespace RenbeNor
 {
@@ -91,19 +92,19 @@ namespace RenbeNor
             }
             else if (jValue == 1/* English */)
             {
-                Proc_English();
+                new LanguageMgmt(this).English_data();
             }
             else if (jValue == 2/* French */)
             {
-                Proc_French();
+                new LanguageMgmt(this).French_data();
             }
             else if (jValue == 3/* German */)
             {
-                Proc_German();
+                new LanguageMgmt(this).German_data();
             }
             else if (jValue == 4/* Spanish */)
             {
-                Proc_Spanish();
+                new LanguageMgmt(this).Spanish_data();
             }
         }
 
@@ -924,6 +925,23 @@ namespace RenbeNor
 
         public System.Windows.Forms.GroupBox groupBox66;
         public System.Windows.Forms.ToolStripMenuItem tsfirmware;
+        public System.Windows.Forms.PictureBox Img_CountSignalTime;
+        public System.Windows.Forms.PictureBox Img_CountSensorSignal;
+        public System.Windows.Forms.PictureBox Img_CountCompleteSignal;
+        public System.Windows.Forms.PictureBox Img_PresetChangeRange;
+        public System.Windows.Forms.PictureBox Img_SettingKeyMode;
+        public System.Windows.Forms.PictureBox Img_KeyStatusSet;
+        public System.Windows.Forms.PictureBox Img_DispHoldTime;
+        public System.Windows.Forms.PictureBox Img_FNDDisplaySelect;
+        public System.Windows.Forms.PictureBox Img_TqUnitChange;
+        public System.Windows.Forms.PictureBox Img_TightenSpeedModeSet;
+        public System.Windows.Forms.PictureBox Img_TorqueControlSet;
+        public System.Windows.Forms.PictureBox Img_TorqueTurningSlop;
+        public System.Windows.Forms.PictureBox Img_TightenTime;
+        public System.Windows.Forms.PictureBox Img_RisingSpeed;
+        public System.Windows.Forms.Label lb_EDoc;
+        public System.Windows.Forms.Label lable_Old_psw;
+        public System.Windows.Forms.Label lable_new_psw;
 
         #endregion
     }
