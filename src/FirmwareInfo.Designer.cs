@@ -35,6 +35,7 @@ namespace RenbeNor
             this.labFW1.AutoSize = true;
             this.labFW1.Location = new System.Drawing.Point(16, 12);
             this.labFW1.Name = "labFW1";
+            this.labFW1.UseMnemonic = false;
             this.labFW1.TabIndex = 0;
             // 
             // labFW2
@@ -42,6 +43,7 @@ namespace RenbeNor
             this.labFW2.AutoSize = true;
             this.labFW2.Location = new System.Drawing.Point(16, 150);
             this.labFW2.Name = "labFW2";
+            this.labFW2.UseMnemonic = false;
             this.labFW2.TabIndex = 1;
             // 
             // labFW3

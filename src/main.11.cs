@@ -694,6 +694,7 @@ namespace RenbeNor
             this.txtCountNumber9.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber9.TabIndex = 17;
             this.txtCountNumber9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber9.Leave += new System.EventHandler(this.txtCountNumber9_Leave);
             this.txtCountNumber9.Value = new decimal(new int[] {
             1,
             0,
@@ -718,6 +719,7 @@ namespace RenbeNor
             this.txtCountNumber8.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber8.TabIndex = 17;
             this.txtCountNumber8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber8.Leave += new System.EventHandler(this.txtCountNumber8_Leave);
             this.txtCountNumber8.Value = new decimal(new int[] {
             1,
             0,
@@ -742,6 +744,7 @@ namespace RenbeNor
             this.txtCountNumber7.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber7.TabIndex = 17;
             this.txtCountNumber7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber7.Leave += new System.EventHandler(this.txtCountNumber7_Leave);
             this.txtCountNumber7.Value = new decimal(new int[] {
             1,
             0,
@@ -766,6 +769,7 @@ namespace RenbeNor
             this.txtCountNumber6.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber6.TabIndex = 17;
             this.txtCountNumber6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber6.Leave += new System.EventHandler(this.txtCountNumber6_Leave);
             this.txtCountNumber6.Value = new decimal(new int[] {
             1,
             0,
@@ -790,6 +794,7 @@ namespace RenbeNor
             this.txtCountNumber5.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber5.TabIndex = 17;
             this.txtCountNumber5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber5.Leave += new System.EventHandler(this.txtCountNumber5_Leave);
             this.txtCountNumber5.Value = new decimal(new int[] {
             1,
             0,
@@ -814,6 +819,7 @@ namespace RenbeNor
             this.txtCountNumber4.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber4.TabIndex = 17;
             this.txtCountNumber4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber4.Leave += new System.EventHandler(this.txtCountNumber4_Leave);
             this.txtCountNumber4.Value = new decimal(new int[] {
             1,
             0,
@@ -838,6 +844,7 @@ namespace RenbeNor
             this.txtCountNumber3.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber3.TabIndex = 17;
             this.txtCountNumber3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber3.Leave += new System.EventHandler(this.txtCountNumber3_Leave);
             this.txtCountNumber3.Value = new decimal(new int[] {
             1,
             0,
@@ -862,6 +869,7 @@ namespace RenbeNor
             this.txtCountNumber2.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber2.TabIndex = 17;
             this.txtCountNumber2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber2.Leave += new System.EventHandler(this.txtCountNumber2_Leave);
             this.txtCountNumber2.Value = new decimal(new int[] {
             1,
             0,
@@ -886,6 +894,7 @@ namespace RenbeNor
             this.txtCountNumber1.Size = new System.Drawing.Size(44, 26);
             this.txtCountNumber1.TabIndex = 17;
             this.txtCountNumber1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCountNumber1.Leave += new System.EventHandler(this.txtCountNumber1_Leave);
             this.txtCountNumber1.Value = new decimal(new int[] {
             1,
             0,

@@ -663,6 +663,7 @@ namespace RenbeNor
             this.label149 = new System.Windows.Forms.Label();
             this.groupBox66 = new System.Windows.Forms.GroupBox();
             this.tsfirmware = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsCurrentMonitor = new System.Windows.Forms.ToolStripMenuItem();
             this.Img_CountSignalTime = new System.Windows.Forms.PictureBox();
             this.Img_CountSensorSignal = new System.Windows.Forms.PictureBox();
             this.Img_CountCompleteSignal = new System.Windows.Forms.PictureBox();
@@ -854,13 +855,1430 @@ namespace RenbeNor
             this.pnlCurrentMonitor.SuspendLayout();
             this.groupBox17.SuspendLayout();
             this.SuspendLayout();
+            this.InitializeComponentPart1();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();
             this.InitializeComponentPart8();
             this.InitializeComponentPart9();
+        }
+
+        private void InitializeComponentPart1()
+        {
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsFile,
+            this.tsStatus,
+            this.tsSetting,
+            this.tsMonitoring,
+            this.tsComSetting,
+            this.tsReset,
+            this.toolStripSeparator1,
+            this.tsReadAll,
+            this.tsWriteAll,
+            this.tsHelp,
+            this.toolStripSeparator2,
+            this.tsClose});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(1243, 25);
+            this.toolStrip1.TabIndex = 0;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // tsFile
+            // 
+            this.tsFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsParameterSave,
+            this.tsParameterRead,
+            this.ts_MegPassword,
+            this.tsLanguage,
+            this.tsfirmware});
+            this.tsFile.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsFile.Name = "tsFile";
+            this.tsFile.Size = new System.Drawing.Size(38, 22);
+            this.tsFile.Text = "File";
+            // 
+            // tsParameterSave
+            // 
+            this.tsParameterSave.Name = "tsParameterSave";
+            this.tsParameterSave.Size = new System.Drawing.Size(180, 22);
+            this.tsParameterSave.Text = "Save..";
+            this.tsParameterSave.Click += new System.EventHandler(this.tsParameterSave_Click);
+            // 
+            // tsParameterRead
+            // 
+            this.tsParameterRead.Name = "tsParameterRead";
+            this.tsParameterRead.Size = new System.Drawing.Size(180, 22);
+            this.tsParameterRead.Text = "Open..";
+            this.tsParameterRead.Click += new System.EventHandler(this.tsParameterRead_Click);
+            // 
+            // ts_MegPassword
+            // 
+            this.ts_MegPassword.Name = "ts_MegPassword";
+            this.ts_MegPassword.Size = new System.Drawing.Size(180, 22);
+            this.ts_MegPassword.Text = "Manager Log-in";
+            this.ts_MegPassword.Click += new System.EventHandler(this.ts_MegPassword_Click);
+            // 
+            // tsLanguage
+            // 
+            this.tsLanguage.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsEnglish,
+            this.tsFrench,
+            this.tsKorean,
+            this.tsGerman,
+            this.spanishToolStripMenuItem});
+            this.tsLanguage.Name = "tsLanguage";
+            this.tsLanguage.Size = new System.Drawing.Size(180, 22);
+            this.tsLanguage.Text = "Language";
+            // 
+            // tsEnglish
+            // 
+            this.tsEnglish.Name = "tsEnglish";
+            this.tsEnglish.Size = new System.Drawing.Size(120, 22);
+            this.tsEnglish.Text = "English";
+            this.tsEnglish.Click += new System.EventHandler(this.tsEnglish_Click);
+            // 
+            // tsFrench
+            // 
+            this.tsFrench.Name = "tsFrench";
+            this.tsFrench.Size = new System.Drawing.Size(120, 22);
+            this.tsFrench.Text = "French";
+            this.tsFrench.Click += new System.EventHandler(this.tsFrench_Click);
+            // 
+            // tsKorean
+            // 
+            this.tsKorean.Name = "tsKorean";
+            this.tsKorean.Size = new System.Drawing.Size(120, 22);
+            this.tsKorean.Text = "Korean";
+            this.tsKorean.Click += new System.EventHandler(this.tsKorean_Click);
+            // 
+            // tsGerman
+            // 
+            this.tsGerman.Name = "tsGerman";
+            this.tsGerman.Size = new System.Drawing.Size(120, 22);
+            this.tsGerman.Text = "German";
+            this.tsGerman.Click += new System.EventHandler(this.tsGerman_Click);
+            // 
+            // spanishToolStripMenuItem
+            // 
+            this.spanishToolStripMenuItem.Name = "spanishToolStripMenuItem";
+            this.spanishToolStripMenuItem.Size = new System.Drawing.Size(120, 22);
+            this.spanishToolStripMenuItem.Text = "Spanish";
+            this.spanishToolStripMenuItem.Click += new System.EventHandler(this.spanishToolStripMenuItem_Click);
+            // 
+            // tsfirmware
+            // 
+            this.tsfirmware.Name = "tsfirmware";
+            this.tsfirmware.Size = new System.Drawing.Size(180, 22);
+            this.tsfirmware.Text = "Upgrade Firmware";
+            this.tsfirmware.Click += new System.EventHandler(this.tsfirmware_Click);
+            // 
+            // tsStatus
+            // 
+            this.tsStatus.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsStatus.Name = "tsStatus";
+            this.tsStatus.Size = new System.Drawing.Size(47, 22);
+            this.tsStatus.Text = "Status";
+            this.tsStatus.Click += new System.EventHandler(this.tsStatus_Click);
+            // 
+            // tsSetting
+            // 
+            this.tsSetting.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsSetting.Name = "tsSetting";
+            this.tsSetting.Size = new System.Drawing.Size(77, 22);
+            this.tsSetting.Text = "HDCSetting";
+            this.tsSetting.Click += new System.EventHandler(this.tsSetting_Click);
+            // 
+            // tsMonitoring
+            // 
+            this.tsMonitoring.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsRTMonitor,
+            this.tsSCMonitor,
+            this.tsErrorMonitor,
+            this.tsCurrentMonitor});
+            this.tsMonitoring.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsMonitoring.Name = "tsMonitoring";
+            this.tsMonitoring.Size = new System.Drawing.Size(86, 22);
+            this.tsMonitoring.Text = "Monitoring";
+            this.tsMonitoring.Click += new System.EventHandler(this.tsMonitoring_Click);
+            // 
+            // tsRTMonitor
+            // 
+            this.tsRTMonitor.Name = "tsRTMonitor";
+            this.tsRTMonitor.Size = new System.Drawing.Size(210, 22);
+            this.tsRTMonitor.Text = "Real time monitoring";
+            this.tsRTMonitor.Click += new System.EventHandler(this.tsRTMonitor_Click);
+            // 
+            // tsSCMonitor
+            // 
+            this.tsSCMonitor.Name = "tsSCMonitor";
+            this.tsSCMonitor.Size = new System.Drawing.Size(210, 22);
+            this.tsSCMonitor.Text = "Screw count monitoring";
+            this.tsSCMonitor.Click += new System.EventHandler(this.tsSCMonitor_Click);
+            // 
+            // tsErrorMonitor
+            // 
+            this.tsErrorMonitor.Name = "tsErrorMonitor";
+            this.tsErrorMonitor.Size = new System.Drawing.Size(210, 22);
+            this.tsErrorMonitor.Text = "Error monitoring";
+            this.tsErrorMonitor.Click += new System.EventHandler(this.tsErrorMonitor_Click);
+            // 
+            // tsCurrentMonitor
+            // 
+            this.tsCurrentMonitor.Name = "tsCurrentMonitor";
+            this.tsCurrentMonitor.Size = new System.Drawing.Size(210, 22);
+            this.tsCurrentMonitor.Text = "Current monitoring";
+            this.tsCurrentMonitor.Click += new System.EventHandler(this.tsCurrentMonitor_Click);
+            // 
+            // tsComSetting
+            // 
+            this.tsComSetting.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsComSetting.Name = "tsComSetting";
+            this.tsComSetting.Size = new System.Drawing.Size(77, 22);
+            this.tsComSetting.Text = "ComSetting";
+        }
+
+        private void InitializeComponentPart4()
+        {
+            this.textBox3.TabIndex = SOFT_START8;
+            this.textBox3.Text = "P48";
+            this.textBox3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox10
+            // 
+            this.textBox10.BackColor = System.Drawing.Color.LightGray;
+            this.textBox10.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox10.Location = new System.Drawing.Point(744, 64);
+            this.textBox10.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox10.Name = "textBox10";
+            this.textBox10.ReadOnly = true;
+            this.textBox10.Size = new System.Drawing.Size(40, 27);
+            this.textBox10.TabIndex = 100;
+            this.textBox10.Text = "P41";
+            this.textBox10.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox8
+            // 
+            this.textBox8.BackColor = System.Drawing.Color.LightGray;
+            this.textBox8.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox8.Location = new System.Drawing.Point(744, 101);
+            this.textBox8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox8.Name = "textBox8";
+            this.textBox8.ReadOnly = true;
+            this.textBox8.Size = new System.Drawing.Size(40, 27);
+            this.textBox8.TabIndex = 101;
+            this.textBox8.Text = "P42";
+            this.textBox8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox5
+            // 
+            this.textBox5.BackColor = System.Drawing.Color.LightGray;
+            this.textBox5.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox5.Location = new System.Drawing.Point(744, 138);
+            this.textBox5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.ReadOnly = true;
+            this.textBox5.Size = new System.Drawing.Size(40, 27);
+            this.textBox5.TabIndex = 102;
+            this.textBox5.Text = "P43";
+            this.textBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox9
+            // 
+            this.textBox9.BackColor = System.Drawing.Color.LightGray;
+            this.textBox9.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox9.Location = new System.Drawing.Point(744, 175);
+            this.textBox9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox9.Name = "textBox9";
+            this.textBox9.ReadOnly = true;
+            this.textBox9.Size = new System.Drawing.Size(40, 27);
+            this.textBox9.TabIndex = 103;
+            this.textBox9.Text = "P44";
+            this.textBox9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox7
+            // 
+            this.textBox7.BackColor = System.Drawing.Color.LightGray;
+            this.textBox7.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox7.Location = new System.Drawing.Point(744, 212);
+            this.textBox7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox7.Name = "textBox7";
+            this.textBox7.ReadOnly = true;
+            this.textBox7.Size = new System.Drawing.Size(40, 27);
+            this.textBox7.TabIndex = 104;
+            this.textBox7.Text = "P45";
+            this.textBox7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox4
+            // 
+            this.textBox4.BackColor = System.Drawing.Color.LightGray;
+            this.textBox4.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox4.Location = new System.Drawing.Point(744, 249);
+            this.textBox4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox4.Name = "textBox4";
+            this.textBox4.ReadOnly = true;
+            this.textBox4.Size = new System.Drawing.Size(40, 27);
+            this.textBox4.TabIndex = 105;
+            this.textBox4.Text = "P46";
+            this.textBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox6
+            // 
+            this.textBox6.BackColor = System.Drawing.Color.LightGray;
+            this.textBox6.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox6.Location = new System.Drawing.Point(744, 286);
+            this.textBox6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox6.Name = "textBox6";
+            this.textBox6.ReadOnly = true;
+            this.textBox6.Size = new System.Drawing.Size(40, 27);
+            this.textBox6.TabIndex = 106;
+            this.textBox6.Text = "P47";
+            this.textBox6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque1
+            // 
+            this.tbTorque1.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque1.DecimalPlaces = 1;
+            this.tbTorque1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque1.Location = new System.Drawing.Point(78, 64);
+            this.tbTorque1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque1.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque1.Name = "tbTorque1";
+            this.tbTorque1.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque1.TabIndex = 120;
+            this.tbTorque1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque1.ValueChanged += new System.EventHandler(this.tbTorque1_ValueChanged);
+            // 
+            // textBox20
+            // 
+            this.textBox20.BackColor = System.Drawing.Color.LightGray;
+            this.textBox20.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox20.Location = new System.Drawing.Point(174, 64);
+            this.textBox20.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox20.Name = "textBox20";
+            this.textBox20.ReadOnly = true;
+            this.textBox20.Size = new System.Drawing.Size(40, 27);
+            this.textBox20.TabIndex = 121;
+            this.textBox20.Text = "P1";
+            this.textBox20.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque2
+            // 
+            this.tbTorque2.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque2.DecimalPlaces = 1;
+            this.tbTorque2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque2.Location = new System.Drawing.Point(78, 101);
+            this.tbTorque2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque2.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque2.Name = "tbTorque2";
+            this.tbTorque2.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque2.TabIndex = 122;
+            this.tbTorque2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque2.ValueChanged += new System.EventHandler(this.tbTorque2_ValueChanged);
+            // 
+            // textBox28
+            // 
+            this.textBox28.BackColor = System.Drawing.Color.LightGray;
+            this.textBox28.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox28.Location = new System.Drawing.Point(174, 101);
+            this.textBox28.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox28.Name = "textBox28";
+            this.textBox28.ReadOnly = true;
+            this.textBox28.Size = new System.Drawing.Size(40, 27);
+            this.textBox28.TabIndex = 123;
+            this.textBox28.Text = "P2";
+            this.textBox28.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque3
+            // 
+            this.tbTorque3.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque3.DecimalPlaces = 1;
+            this.tbTorque3.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque3.Location = new System.Drawing.Point(78, 138);
+            this.tbTorque3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque3.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque3.Name = "tbTorque3";
+            this.tbTorque3.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque3.TabIndex = 124;
+            this.tbTorque3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque3.ValueChanged += new System.EventHandler(this.tbTorque3_ValueChanged);
+            // 
+            // textBox22
+            // 
+            this.textBox22.BackColor = System.Drawing.Color.LightGray;
+            this.textBox22.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox22.Location = new System.Drawing.Point(174, 138);
+            this.textBox22.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox22.Name = "textBox22";
+            this.textBox22.ReadOnly = true;
+            this.textBox22.Size = new System.Drawing.Size(40, 27);
+            this.textBox22.TabIndex = 125;
+            this.textBox22.Text = "P3";
+            this.textBox22.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque4
+            // 
+            this.tbTorque4.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque4.DecimalPlaces = 1;
+            this.tbTorque4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque4.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque4.Location = new System.Drawing.Point(78, 175);
+            this.tbTorque4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque4.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque4.Name = "tbTorque4";
+            this.tbTorque4.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque4.TabIndex = 126;
+            this.tbTorque4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque4.ValueChanged += new System.EventHandler(this.tbTorque4_ValueChanged);
+            // 
+            // textBox29
+            // 
+            this.textBox29.BackColor = System.Drawing.Color.LightGray;
+            this.textBox29.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox29.Location = new System.Drawing.Point(174, 175);
+            this.textBox29.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox29.Name = "textBox29";
+            this.textBox29.ReadOnly = true;
+            this.textBox29.Size = new System.Drawing.Size(40, 27);
+            this.textBox29.TabIndex = 127;
+            this.textBox29.Text = "P4";
+            this.textBox29.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque5
+            // 
+            this.tbTorque5.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque5.DecimalPlaces = 1;
+            this.tbTorque5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque5.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque5.Location = new System.Drawing.Point(78, 212);
+            this.tbTorque5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque5.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque5.Name = "tbTorque5";
+            this.tbTorque5.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque5.TabIndex = 128;
+            this.tbTorque5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque5.ValueChanged += new System.EventHandler(this.tbTorque5_ValueChanged);
+            // 
+            // textBox33
+            // 
+            this.textBox33.BackColor = System.Drawing.Color.LightGray;
+            this.textBox33.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox33.Location = new System.Drawing.Point(174, 212);
+            this.textBox33.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox33.Name = "textBox33";
+            this.textBox33.ReadOnly = true;
+            this.textBox33.Size = new System.Drawing.Size(40, 27);
+            this.textBox33.TabIndex = 129;
+            this.textBox33.Text = "P5";
+            this.textBox33.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque6
+            // 
+            this.tbTorque6.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque6.DecimalPlaces = 1;
+            this.tbTorque6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque6.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque6.Location = new System.Drawing.Point(78, 249);
+            this.tbTorque6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque6.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque6.Name = "tbTorque6";
+            this.tbTorque6.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque6.TabIndex = 130;
+            this.tbTorque6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque6.ValueChanged += new System.EventHandler(this.tbTorque6_ValueChanged);
+            // 
+            // textBox24
+            // 
+            this.textBox24.BackColor = System.Drawing.Color.LightGray;
+            this.textBox24.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox24.Location = new System.Drawing.Point(174, 249);
+            this.textBox24.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox24.Name = "textBox24";
+            this.textBox24.ReadOnly = true;
+            this.textBox24.Size = new System.Drawing.Size(40, 27);
+            this.textBox24.TabIndex = 131;
+            this.textBox24.Text = "P6";
+            this.textBox24.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque7
+            // 
+            this.tbTorque7.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque7.DecimalPlaces = 1;
+            this.tbTorque7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque7.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque7.Location = new System.Drawing.Point(78, 286);
+            this.tbTorque7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque7.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque7.Name = "tbTorque7";
+            this.tbTorque7.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque7.TabIndex = 132;
+            this.tbTorque7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque7.ValueChanged += new System.EventHandler(this.tbTorque7_ValueChanged);
+            // 
+            // textBox30
+            // 
+            this.textBox30.BackColor = System.Drawing.Color.LightGray;
+            this.textBox30.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox30.Location = new System.Drawing.Point(174, 286);
+            this.textBox30.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox30.Name = "textBox30";
+            this.textBox30.ReadOnly = true;
+            this.textBox30.Size = new System.Drawing.Size(40, 27);
+            this.textBox30.TabIndex = 133;
+            this.textBox30.Text = "P7";
+            this.textBox30.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTorque8
+            // 
+            this.tbTorque8.BackColor = System.Drawing.Color.Beige;
+            this.tbTorque8.DecimalPlaces = 1;
+            this.tbTorque8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTorque8.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTorque8.Location = new System.Drawing.Point(78, 323);
+            this.tbTorque8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTorque8.Maximum = new decimal(new int[] {
+            2000,
+            0,
+            0,
+            65536});
+            this.tbTorque8.Name = "tbTorque8";
+            this.tbTorque8.Size = new System.Drawing.Size(96, 29);
+            this.tbTorque8.TabIndex = 134;
+            this.tbTorque8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTorque8.ValueChanged += new System.EventHandler(this.tbTorque8_ValueChanged);
+            // 
+            // textBox34
+            // 
+            this.textBox34.BackColor = System.Drawing.Color.LightGray;
+            this.textBox34.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox34.Location = new System.Drawing.Point(174, 323);
+            this.textBox34.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox34.Name = "textBox34";
+            this.textBox34.ReadOnly = true;
+            this.textBox34.Size = new System.Drawing.Size(40, 27);
+            this.textBox34.TabIndex = 135;
+            this.textBox34.Text = "P8";
+            this.textBox34.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed1
+            // 
+            this.tbSpeed1.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed1.Location = new System.Drawing.Point(220, 64);
+            this.tbSpeed1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed1.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed1.Name = "tbSpeed1";
+            this.tbSpeed1.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed1.TabIndex = 136;
+            this.tbSpeed1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed1.ValueChanged += new System.EventHandler(this.tbSpeed1_ValueChanged);
+            // 
+            // textBox43
+            // 
+            this.textBox43.BackColor = System.Drawing.Color.LightGray;
+            this.textBox43.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox43.Location = new System.Drawing.Point(316, 64);
+            this.textBox43.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox43.Name = "textBox43";
+            this.textBox43.ReadOnly = true;
+            this.textBox43.Size = new System.Drawing.Size(40, 27);
+            this.textBox43.TabIndex = 137;
+            this.textBox43.Text = "P11";
+            this.textBox43.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed2
+            // 
+            this.tbSpeed2.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed2.Location = new System.Drawing.Point(220, 101);
+            this.tbSpeed2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed2.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed2.Name = "tbSpeed2";
+            this.tbSpeed2.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed2.TabIndex = 138;
+            this.tbSpeed2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed2.ValueChanged += new System.EventHandler(this.tbSpeed2_ValueChanged);
+            // 
+            // textBox44
+            // 
+            this.textBox44.BackColor = System.Drawing.Color.LightGray;
+            this.textBox44.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox44.Location = new System.Drawing.Point(316, 101);
+            this.textBox44.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox44.Name = "textBox44";
+            this.textBox44.ReadOnly = true;
+            this.textBox44.Size = new System.Drawing.Size(40, 27);
+            this.textBox44.TabIndex = 139;
+            this.textBox44.Text = "P12";
+            this.textBox44.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed3
+            // 
+            this.tbSpeed3.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed3.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed3.Location = new System.Drawing.Point(220, 138);
+            this.tbSpeed3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed3.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed3.Name = "tbSpeed3";
+            this.tbSpeed3.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed3.TabIndex = 140;
+            this.tbSpeed3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed3.ValueChanged += new System.EventHandler(this.tbSpeed3_ValueChanged);
+            // 
+            // textBox45
+            // 
+            this.textBox45.BackColor = System.Drawing.Color.LightGray;
+            this.textBox45.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox45.Location = new System.Drawing.Point(316, 138);
+            this.textBox45.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox45.Name = "textBox45";
+            this.textBox45.ReadOnly = true;
+            this.textBox45.Size = new System.Drawing.Size(40, 27);
+            this.textBox45.TabIndex = 141;
+            this.textBox45.Text = "P13";
+            this.textBox45.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed4
+            // 
+            this.tbSpeed4.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed4.Location = new System.Drawing.Point(220, 175);
+            this.tbSpeed4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed4.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed4.Name = "tbSpeed4";
+            this.tbSpeed4.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed4.TabIndex = 142;
+            this.tbSpeed4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed4.ValueChanged += new System.EventHandler(this.tbSpeed4_ValueChanged);
+            // 
+            // textBox46
+            // 
+            this.textBox46.BackColor = System.Drawing.Color.LightGray;
+            this.textBox46.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox46.Location = new System.Drawing.Point(316, 175);
+            this.textBox46.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox46.Name = "textBox46";
+            this.textBox46.ReadOnly = true;
+            this.textBox46.Size = new System.Drawing.Size(40, 27);
+            this.textBox46.TabIndex = 143;
+            this.textBox46.Text = "P14";
+            this.textBox46.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed5
+            // 
+            this.tbSpeed5.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed5.Location = new System.Drawing.Point(220, 212);
+            this.tbSpeed5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed5.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed5.Name = "tbSpeed5";
+            this.tbSpeed5.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed5.TabIndex = 144;
+            this.tbSpeed5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed5.ValueChanged += new System.EventHandler(this.tbSpeed5_ValueChanged);
+            // 
+            // textBox47
+            // 
+            this.textBox47.BackColor = System.Drawing.Color.LightGray;
+            this.textBox47.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox47.Location = new System.Drawing.Point(316, 212);
+            this.textBox47.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox47.Name = "textBox47";
+            this.textBox47.ReadOnly = true;
+            this.textBox47.Size = new System.Drawing.Size(40, 27);
+            this.textBox47.TabIndex = 145;
+            this.textBox47.Text = "P15";
+            this.textBox47.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed6
+            // 
+            this.tbSpeed6.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed6.Location = new System.Drawing.Point(220, 249);
+            this.tbSpeed6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed6.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed6.Name = "tbSpeed6";
+            this.tbSpeed6.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed6.TabIndex = 146;
+            this.tbSpeed6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed6.ValueChanged += new System.EventHandler(this.tbSpeed6_ValueChanged);
+            // 
+            // textBox48
+            // 
+            this.textBox48.BackColor = System.Drawing.Color.LightGray;
+            this.textBox48.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox48.Location = new System.Drawing.Point(316, 249);
+            this.textBox48.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox48.Name = "textBox48";
+            this.textBox48.ReadOnly = true;
+            this.textBox48.Size = new System.Drawing.Size(40, 27);
+            this.textBox48.TabIndex = 147;
+            this.textBox48.Text = "P16";
+            this.textBox48.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed7
+            // 
+            this.tbSpeed7.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed7.Location = new System.Drawing.Point(220, 286);
+            this.tbSpeed7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed7.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed7.Name = "tbSpeed7";
+            this.tbSpeed7.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed7.TabIndex = 148;
+            this.tbSpeed7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed7.ValueChanged += new System.EventHandler(this.tbSpeed7_ValueChanged);
+            // 
+            // textBox49
+            // 
+            this.textBox49.BackColor = System.Drawing.Color.LightGray;
+            this.textBox49.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox49.Location = new System.Drawing.Point(316, 286);
+            this.textBox49.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox49.Name = "textBox49";
+            this.textBox49.ReadOnly = true;
+            this.textBox49.Size = new System.Drawing.Size(40, 27);
+            this.textBox49.TabIndex = 149;
+            this.textBox49.Text = "P17";
+            this.textBox49.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbSpeed8
+            // 
+            this.tbSpeed8.BackColor = System.Drawing.Color.Beige;
+            this.tbSpeed8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbSpeed8.Location = new System.Drawing.Point(220, 323);
+            this.tbSpeed8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbSpeed8.Maximum = new decimal(new int[] {
+            2500,
+            0,
+            0,
+            0});
+            this.tbSpeed8.Name = "tbSpeed8";
+            this.tbSpeed8.Size = new System.Drawing.Size(96, 29);
+            this.tbSpeed8.TabIndex = 150;
+            this.tbSpeed8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbSpeed8.ValueChanged += new System.EventHandler(this.tbSpeed8_ValueChanged);
+            // 
+            // textBox50
+            // 
+            this.textBox50.BackColor = System.Drawing.Color.LightGray;
+            this.textBox50.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox50.Location = new System.Drawing.Point(316, 323);
+            this.textBox50.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox50.Name = "textBox50";
+            this.textBox50.ReadOnly = true;
+            this.textBox50.Size = new System.Drawing.Size(40, 27);
+            this.textBox50.TabIndex = 151;
+            this.textBox50.Text = "P18";
+            this.textBox50.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn1
+            // 
+            this.tbCountTurn1.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn1.DecimalPlaces = 1;
+            this.tbCountTurn1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn1.Location = new System.Drawing.Point(362, 64);
+            this.tbCountTurn1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn1.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn1.Name = "tbCountTurn1";
+            this.tbCountTurn1.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn1.TabIndex = 152;
+            this.tbCountTurn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn1.ValueChanged += new System.EventHandler(this.tbCountTurn1_ValueChanged);
+            // 
+            // textBox59
+            // 
+            this.textBox59.BackColor = System.Drawing.Color.LightGray;
+            this.textBox59.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox59.Location = new System.Drawing.Point(458, 64);
+            this.textBox59.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox59.Name = "textBox59";
+            this.textBox59.ReadOnly = true;
+            this.textBox59.Size = new System.Drawing.Size(40, 27);
+            this.textBox59.TabIndex = 153;
+            this.textBox59.Text = "P21";
+            this.textBox59.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn2
+            // 
+            this.tbCountTurn2.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn2.DecimalPlaces = 1;
+            this.tbCountTurn2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn2.Location = new System.Drawing.Point(362, 101);
+            this.tbCountTurn2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn2.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn2.Name = "tbCountTurn2";
+            this.tbCountTurn2.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn2.TabIndex = 154;
+            this.tbCountTurn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn2.ValueChanged += new System.EventHandler(this.tbCountTurn2_ValueChanged);
+            // 
+            // textBox60
+            // 
+            this.textBox60.BackColor = System.Drawing.Color.LightGray;
+            this.textBox60.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox60.Location = new System.Drawing.Point(458, 101);
+            this.textBox60.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox60.Name = "textBox60";
+            this.textBox60.ReadOnly = true;
+            this.textBox60.Size = new System.Drawing.Size(40, 27);
+            this.textBox60.TabIndex = 155;
+            this.textBox60.Text = "P22";
+            this.textBox60.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn3
+            // 
+            this.tbCountTurn3.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn3.DecimalPlaces = 1;
+            this.tbCountTurn3.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn3.Location = new System.Drawing.Point(362, 138);
+            this.tbCountTurn3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn3.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn3.Name = "tbCountTurn3";
+            this.tbCountTurn3.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn3.TabIndex = 156;
+            this.tbCountTurn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn3.ValueChanged += new System.EventHandler(this.tbCountTurn3_ValueChanged);
+            // 
+            // textBox61
+            // 
+            this.textBox61.BackColor = System.Drawing.Color.LightGray;
+            this.textBox61.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox61.Location = new System.Drawing.Point(458, 138);
+            this.textBox61.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox61.Name = "textBox61";
+            this.textBox61.ReadOnly = true;
+            this.textBox61.Size = new System.Drawing.Size(40, 27);
+            this.textBox61.TabIndex = 157;
+            this.textBox61.Text = "P23";
+            this.textBox61.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn4
+            // 
+            this.tbCountTurn4.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn4.DecimalPlaces = 1;
+            this.tbCountTurn4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn4.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn4.Location = new System.Drawing.Point(362, 175);
+            this.tbCountTurn4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn4.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn4.Name = "tbCountTurn4";
+            this.tbCountTurn4.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn4.TabIndex = 158;
+            this.tbCountTurn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn4.ValueChanged += new System.EventHandler(this.tbCountTurn4_ValueChanged);
+            // 
+            // textBox62
+            // 
+            this.textBox62.BackColor = System.Drawing.Color.LightGray;
+            this.textBox62.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox62.Location = new System.Drawing.Point(458, 175);
+            this.textBox62.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox62.Name = "textBox62";
+            this.textBox62.ReadOnly = true;
+            this.textBox62.Size = new System.Drawing.Size(40, 27);
+            this.textBox62.TabIndex = 159;
+            this.textBox62.Text = "P24";
+            this.textBox62.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn5
+            // 
+            this.tbCountTurn5.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn5.DecimalPlaces = 1;
+            this.tbCountTurn5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn5.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn5.Location = new System.Drawing.Point(362, 212);
+            this.tbCountTurn5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn5.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn5.Name = "tbCountTurn5";
+            this.tbCountTurn5.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn5.TabIndex = 160;
+            this.tbCountTurn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn5.ValueChanged += new System.EventHandler(this.tbCountTurn5_ValueChanged);
+            // 
+            // textBox63
+            // 
+            this.textBox63.BackColor = System.Drawing.Color.LightGray;
+            this.textBox63.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox63.Location = new System.Drawing.Point(458, 212);
+            this.textBox63.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox63.Name = "textBox63";
+            this.textBox63.ReadOnly = true;
+            this.textBox63.Size = new System.Drawing.Size(40, 27);
+            this.textBox63.TabIndex = 161;
+            this.textBox63.Text = "P25";
+            this.textBox63.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn6
+            // 
+            this.tbCountTurn6.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn6.DecimalPlaces = 1;
+            this.tbCountTurn6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn6.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn6.Location = new System.Drawing.Point(362, 249);
+            this.tbCountTurn6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn6.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn6.Name = "tbCountTurn6";
+            this.tbCountTurn6.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn6.TabIndex = 162;
+            this.tbCountTurn6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn6.ValueChanged += new System.EventHandler(this.tbCountTurn6_ValueChanged);
+            // 
+            // textBox64
+            // 
+            this.textBox64.BackColor = System.Drawing.Color.LightGray;
+            this.textBox64.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox64.Location = new System.Drawing.Point(458, 249);
+            this.textBox64.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox64.Name = "textBox64";
+            this.textBox64.ReadOnly = true;
+            this.textBox64.Size = new System.Drawing.Size(40, 27);
+            this.textBox64.TabIndex = 163;
+            this.textBox64.Text = "P26";
+            this.textBox64.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn7
+            // 
+            this.tbCountTurn7.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn7.DecimalPlaces = 1;
+            this.tbCountTurn7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn7.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn7.Location = new System.Drawing.Point(362, 286);
+            this.tbCountTurn7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn7.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn7.Name = "tbCountTurn7";
+            this.tbCountTurn7.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn7.TabIndex = 164;
+            this.tbCountTurn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn7.ValueChanged += new System.EventHandler(this.tbCountTurn7_ValueChanged);
+            // 
+            // textBox65
+            // 
+            this.textBox65.BackColor = System.Drawing.Color.LightGray;
+            this.textBox65.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox65.Location = new System.Drawing.Point(458, 286);
+            this.textBox65.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox65.Name = "textBox65";
+            this.textBox65.ReadOnly = true;
+            this.textBox65.Size = new System.Drawing.Size(40, 27);
+            this.textBox65.TabIndex = 165;
+            this.textBox65.Text = "P27";
+            this.textBox65.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbCountTurn8
+            // 
+            this.tbCountTurn8.BackColor = System.Drawing.Color.Beige;
+            this.tbCountTurn8.DecimalPlaces = 1;
+            this.tbCountTurn8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbCountTurn8.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbCountTurn8.Location = new System.Drawing.Point(362, 323);
+            this.tbCountTurn8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbCountTurn8.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbCountTurn8.Name = "tbCountTurn8";
+            this.tbCountTurn8.Size = new System.Drawing.Size(96, 29);
+            this.tbCountTurn8.TabIndex = 166;
+            this.tbCountTurn8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbCountTurn8.ValueChanged += new System.EventHandler(this.tbCountTurn8_ValueChanged);
+            // 
+            // textBox66
+            // 
+            this.textBox66.BackColor = System.Drawing.Color.LightGray;
+            this.textBox66.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox66.Location = new System.Drawing.Point(458, 323);
+            this.textBox66.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox66.Name = "textBox66";
+            this.textBox66.ReadOnly = true;
+            this.textBox66.Size = new System.Drawing.Size(40, 27);
+            this.textBox66.TabIndex = 167;
+            this.textBox66.Text = "P28";
+            this.textBox66.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime1
+            // 
+            this.tbTurnTime1.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime1.DecimalPlaces = 1;
+            this.tbTurnTime1.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime1.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime1.Location = new System.Drawing.Point(504, 64);
+            this.tbTurnTime1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime1.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime1.Name = "tbTurnTime1";
+            this.tbTurnTime1.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime1.TabIndex = 168;
+            this.tbTurnTime1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime1.ValueChanged += new System.EventHandler(this.tbTurnTime1_ValueChanged);
+            // 
+            // textBox75
+            // 
+            this.textBox75.BackColor = System.Drawing.Color.LightGray;
+            this.textBox75.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox75.Location = new System.Drawing.Point(600, 64);
+            this.textBox75.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox75.Name = "textBox75";
+            this.textBox75.ReadOnly = true;
+            this.textBox75.Size = new System.Drawing.Size(40, 27);
+            this.textBox75.TabIndex = 169;
+            this.textBox75.Text = "P31";
+            this.textBox75.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime2
+            // 
+            this.tbTurnTime2.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime2.DecimalPlaces = 1;
+            this.tbTurnTime2.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime2.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime2.Location = new System.Drawing.Point(504, 101);
+            this.tbTurnTime2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime2.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime2.Name = "tbTurnTime2";
+            this.tbTurnTime2.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime2.TabIndex = 170;
+            this.tbTurnTime2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime2.ValueChanged += new System.EventHandler(this.tbTurnTime2_ValueChanged);
+            // 
+            // textBox76
+            // 
+            this.textBox76.BackColor = System.Drawing.Color.LightGray;
+            this.textBox76.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox76.Location = new System.Drawing.Point(600, 101);
+            this.textBox76.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox76.Name = "textBox76";
+            this.textBox76.ReadOnly = true;
+            this.textBox76.Size = new System.Drawing.Size(40, 27);
+            this.textBox76.TabIndex = 171;
+            this.textBox76.Text = "P32";
+            this.textBox76.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime3
+            // 
+            this.tbTurnTime3.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime3.DecimalPlaces = 1;
+            this.tbTurnTime3.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime3.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime3.Location = new System.Drawing.Point(504, 138);
+            this.tbTurnTime3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime3.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime3.Name = "tbTurnTime3";
+            this.tbTurnTime3.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime3.TabIndex = 172;
+            this.tbTurnTime3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime3.ValueChanged += new System.EventHandler(this.tbTurnTime3_ValueChanged);
+            // 
+            // textBox77
+            // 
+            this.textBox77.BackColor = System.Drawing.Color.LightGray;
+            this.textBox77.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox77.Location = new System.Drawing.Point(600, 138);
+            this.textBox77.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox77.Name = "textBox77";
+            this.textBox77.ReadOnly = true;
+            this.textBox77.Size = new System.Drawing.Size(40, 27);
+            this.textBox77.TabIndex = 173;
+            this.textBox77.Text = "P33";
+            this.textBox77.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime4
+            // 
+            this.tbTurnTime4.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime4.DecimalPlaces = 1;
+            this.tbTurnTime4.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime4.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime4.Location = new System.Drawing.Point(504, 175);
+            this.tbTurnTime4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime4.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime4.Name = "tbTurnTime4";
+            this.tbTurnTime4.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime4.TabIndex = 174;
+            this.tbTurnTime4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime4.ValueChanged += new System.EventHandler(this.tbTurnTime4_ValueChanged);
+            // 
+            // textBox78
+            // 
+            this.textBox78.BackColor = System.Drawing.Color.LightGray;
+            this.textBox78.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox78.Location = new System.Drawing.Point(600, 175);
+            this.textBox78.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox78.Name = "textBox78";
+            this.textBox78.ReadOnly = true;
+            this.textBox78.Size = new System.Drawing.Size(40, 27);
+            this.textBox78.TabIndex = 175;
+            this.textBox78.Text = "P34";
+            this.textBox78.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime5
+            // 
+            this.tbTurnTime5.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime5.DecimalPlaces = 1;
+            this.tbTurnTime5.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime5.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime5.Location = new System.Drawing.Point(504, 212);
+            this.tbTurnTime5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime5.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime5.Name = "tbTurnTime5";
+            this.tbTurnTime5.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime5.TabIndex = 176;
+            this.tbTurnTime5.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime5.ValueChanged += new System.EventHandler(this.tbTurnTime5_ValueChanged);
+            // 
+            // textBox79
+            // 
+            this.textBox79.BackColor = System.Drawing.Color.LightGray;
+            this.textBox79.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox79.Location = new System.Drawing.Point(600, 212);
+            this.textBox79.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox79.Name = "textBox79";
+            this.textBox79.ReadOnly = true;
+            this.textBox79.Size = new System.Drawing.Size(40, 27);
+            this.textBox79.TabIndex = 177;
+            this.textBox79.Text = "P35";
+            this.textBox79.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime6
+            // 
+            this.tbTurnTime6.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime6.DecimalPlaces = 1;
+            this.tbTurnTime6.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime6.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime6.Location = new System.Drawing.Point(504, 249);
+            this.tbTurnTime6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime6.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime6.Name = "tbTurnTime6";
+            this.tbTurnTime6.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime6.TabIndex = 178;
+            this.tbTurnTime6.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime6.ValueChanged += new System.EventHandler(this.tbTurnTime6_ValueChanged);
+            // 
+            // textBox80
+            // 
+            this.textBox80.BackColor = System.Drawing.Color.LightGray;
+            this.textBox80.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox80.Location = new System.Drawing.Point(600, 249);
+            this.textBox80.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox80.Name = "textBox80";
+            this.textBox80.ReadOnly = true;
+            this.textBox80.Size = new System.Drawing.Size(40, 27);
+            this.textBox80.TabIndex = 179;
+            this.textBox80.Text = "P36";
+            this.textBox80.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime7
+            // 
+            this.tbTurnTime7.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime7.DecimalPlaces = 1;
+            this.tbTurnTime7.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime7.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime7.Location = new System.Drawing.Point(504, 286);
+            this.tbTurnTime7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime7.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime7.Name = "tbTurnTime7";
+            this.tbTurnTime7.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime7.TabIndex = 180;
+            this.tbTurnTime7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime7.ValueChanged += new System.EventHandler(this.tbTurnTime7_ValueChanged);
+            // 
+            // textBox81
+            // 
+            this.textBox81.BackColor = System.Drawing.Color.LightGray;
+            this.textBox81.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox81.Location = new System.Drawing.Point(600, 286);
+            this.textBox81.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox81.Name = "textBox81";
+            this.textBox81.ReadOnly = true;
+            this.textBox81.Size = new System.Drawing.Size(40, 27);
+            this.textBox81.TabIndex = 181;
+            this.textBox81.Text = "P37";
+            this.textBox81.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // tbTurnTime8
+            // 
+            this.tbTurnTime8.BackColor = System.Drawing.Color.Beige;
+            this.tbTurnTime8.DecimalPlaces = 1;
+            this.tbTurnTime8.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tbTurnTime8.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.tbTurnTime8.Location = new System.Drawing.Point(504, 323);
+            this.tbTurnTime8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tbTurnTime8.Maximum = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            65536});
+            this.tbTurnTime8.Name = "tbTurnTime8";
+            this.tbTurnTime8.Size = new System.Drawing.Size(96, 29);
+            this.tbTurnTime8.TabIndex = 182;
+            this.tbTurnTime8.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbTurnTime8.ValueChanged += new System.EventHandler(this.tbTurnTime8_ValueChanged);
+            // 
+            // textBox82
+            // 
+            this.textBox82.BackColor = System.Drawing.Color.LightGray;
+            this.textBox82.Font = new System.Drawing.Font("Arial", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox82.Location = new System.Drawing.Point(600, 323);
+            this.textBox82.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.textBox82.Name = "textBox82";
+            this.textBox82.ReadOnly = true;
+            this.textBox82.Size = new System.Drawing.Size(40, 27);
+            this.textBox82.TabIndex = 183;
+            this.textBox82.Text = "P38";
+            this.textBox82.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // groupBox13
+            // 
+            this.groupBox13.Controls.Add(this.rb_TurnTime_ConSet2);
+            this.groupBox13.Controls.Add(this.rb_TurnTime_ConSet1);
+            this.groupBox13.Controls.Add(this.label65);
+            this.groupBox13.Controls.Add(this.label30);
+            this.groupBox13.Controls.Add(this.label32);
+            this.groupBox13.Location = new System.Drawing.Point(441, 499);
+            this.groupBox13.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox13.Name = "groupBox13";
+            this.groupBox13.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.groupBox13.Size = new System.Drawing.Size(202, 99);
+            this.groupBox13.TabIndex = 200;
+            this.groupBox13.TabStop = false;
+            this.groupBox13.Text = "Min Angle control 2";
+            // 
+            // rb_TurnTime_ConSet2
+            // 
+            this.rb_TurnTime_ConSet2.AutoSize = true;
+            this.rb_TurnTime_ConSet2.Location = new System.Drawing.Point(100, 72);
+            this.rb_TurnTime_ConSet2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.rb_TurnTime_ConSet2.Name = "rb_TurnTime_ConSet2";
+            this.rb_TurnTime_ConSet2.Size = new System.Drawing.Size(64, 19);
+            this.rb_TurnTime_ConSet2.TabIndex = 6;
+            this.rb_TurnTime_ConSet2.TabStop = true;
+            this.rb_TurnTime_ConSet2.Text = "Disable";
+            this.rb_TurnTime_ConSet2.UseVisualStyleBackColor = true;
+            this.rb_TurnTime_ConSet2.CheckedChanged += new System.EventHandler(this.rb_TurnTime_ConSet1_CheckedChanged);
+            // 
+            // rb_TurnTime_ConSet1
+            // 
+            this.rb_TurnTime_ConSet1.AutoSize = true;
+            this.rb_TurnTime_ConSet1.Location = new System.Drawing.Point(6, 72);
         }
 
         private void InitializeComponentPart5()

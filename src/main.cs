@@ -925,6 +925,7 @@ namespace RenbeNor
 
         public System.Windows.Forms.GroupBox groupBox66;
         public System.Windows.Forms.ToolStripMenuItem tsfirmware;
+        public System.Windows.Forms.ToolStripMenuItem tsCurrentMonitor;
         public System.Windows.Forms.PictureBox Img_CountSignalTime;
         public System.Windows.Forms.PictureBox Img_CountSensorSignal;
         public System.Windows.Forms.PictureBox Img_CountCompleteSignal;
