@@ -134,11 +134,12 @@ namespace RenbeNor
 
         /// <summary>
         /// Warns when the driver code read from the driver is not one of the known driver models
-        /// 1-36 (the entries of cbDriveModel). Nothing is changed.
+        /// 1-36 (the entries of cbDriveModel); 0 is no code read yet, shown as "none". Nothing is
+        /// changed.
         /// </summary>
         public static void MinMax_Check(int driverCode)
         {
-            if (driverCode < 1 || driverCode > 36)
+            if (driverCode < 0 || driverCode > 36)
             {
                 MessageBoxVelleren.seMessageBox("Driver model range error!!  Driver Code : ", Convert.ToString(driverCode), CaptionType.Warning, MsgType.OnlyMsg);
             }

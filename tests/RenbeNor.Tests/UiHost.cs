@@ -12,7 +12,7 @@ using Xunit;
 namespace RenbeNor.Tests
 {
     /// <summary>
-    /// Runs the program's main form on a UI thread of its own, as Program.Main does, in a folder
+    /// Runs the program's main form on the tests' UI thread, as Program.Main does, in a folder
     /// of its own, and answers the message boxes and dialogs that it opens.
     /// </summary>
     public sealed class UiHost : IDisposable
@@ -23,8 +23,36 @@ namespace RenbeNor.Tests
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         /// <summary>Handles a dialog other than a message box; answers true when it closed it.</summary>
         public Func<Form, bool> OnDialog;
-        private readonly Thread thread;
+        /// <summary>The path that the next Save or Open file dialog takes; null cancels it.</summary>
+        public string FileToChoose;
         private readonly string oldDir;
+        private readonly ManualResetEvent closed = new ManualResetEvent(false);
+
+        // One UI thread for the whole run: Mono's WindowsFormsSynchronizationContext posts to the
+        // thread that first made it, so a BackgroundWorker's completion never reaches a later one.
+        private static Control dispatcher;
+        private static UiHost current;
+
+        private static void StartUiThread()
+        {
+            if (dispatcher != null)
+                return;
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                dispatcher = new Control();
+                dispatcher.CreateControl();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => { if (current != null) current.Watch(); };
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+        }
 
         public UiHost(params string[] systemCfg)
         {
@@ -34,25 +62,21 @@ namespace RenbeNor.Tests
             Environment.CurrentDirectory = Dir;
             if (systemCfg.Length > 0)
                 File.WriteAllLines(Path.Combine(Dir, "System.cfg"), systemCfg);
+            StartUiThread();
+            current = this;
             var shown = new ManualResetEvent(false);
-            thread = new Thread(() =>
+            dispatcher.BeginInvoke((Action)(() =>
             {
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += Watch;
-                timer.Start();
                 Form = new main();
                 Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-                timer.Dispose();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
+                Form.FormClosed += (s, e) => closed.Set();
+                Form.Show();
+            }));
             Assert.True(shown.WaitOne(30000), "the main window did not open");
             Do(() => { });
         }
 
-        private void Watch(object sender, EventArgs e)
+        private void Watch()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
@@ -67,11 +91,64 @@ namespace RenbeNor.Tests
                         f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
                     }
                 }
+                else if (Find<Button>(f, b => b.Text == "Save" || b.Text == "Open") != null)
+                {
+                    ComboBox name = Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (FileToChoose == null)
+                    {
+                        f.DialogResult = DialogResult.Cancel;
+                        continue;
+                    }
+                    name.Text = FileToChoose;
+                    FileToChoose = null;
+                    Find<Button>(f, b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                }
                 else if (OnDialog != null)
                 {
                     OnDialog(f);
                 }
             }
+        }
+
+        public static T Find<T>(Control parent, Func<T, bool> match) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                T t = c as T;
+                if (t != null && match(t))
+                    return t;
+                T inner = Find(c, match);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
+
+        public const string ManagerPassword = "hdcmanager";
+
+        /// <summary>File > Manager Log-in with the given password.</summary>
+        public void LogIn(string password = ManagerPassword)
+        {
+            OnDialog = f =>
+            {
+                var pw = f as password;
+                if (pw == null || pw.txtPassword.Text == password)
+                    return false;
+                pw.txtPassword.Text = password;
+                pw.btnOK.PerformClick();
+                if (pw.Visible)
+                    pw.btnCancel.PerformClick();
+                return true;
+            };
+            Do(() => Form.ts_MegPassword.PerformClick());
+            OnDialog = null;
+        }
+
+        /// <summary>Read All, until the driver fields are filled.</summary>
+        public void ReadAll()
+        {
+            Do(() => Form.tsReadAll.PerformClick());
+            WaitFor(() => Comm.Flag_readAll == 2 && !Form.timerReadAll.Enabled && !Form.bgwSendData.IsBusy, "Read All");
         }
 
         public void Do(Action a)
@@ -95,7 +172,8 @@ namespace RenbeNor.Tests
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (!Get(condition))
             {
-                Assert.True(DateTime.Now < end, "timed out waiting for " + what);
+                if (DateTime.Now >= end)
+                    Assert.True(false, "timed out waiting for " + what + "; status: " + Get(() => Form.tssLabel2.Text) + "; messages: " + string.Join(" | ", Messages) + "; " + Comm.SendCommand + Comm.SendParaNumber + " send " + Comm.Flag_ComSend + " busy " + Get(() => Form.bgwSendData.IsBusy) + " timer " + Get(() => Form.timerReadAll.Enabled) + " flag " + Comm.Flag_readAll);
                 Thread.Sleep(50);
             }
         }
@@ -119,11 +197,12 @@ namespace RenbeNor.Tests
             try
             {
                 Post(() => Form.Close());
-                thread.Join(15000);
+                closed.WaitOne(15000);
             }
             catch (InvalidOperationException)
             {
             }
+            current = null;
             Environment.CurrentDirectory = oldDir;
             try { Directory.Delete(Dir, true); } catch (IOException) { }
         }
