@@ -21,12 +21,16 @@ namespace RenbeNor.Tests
         public readonly string Dir;
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        /// <summary>How long a message box stays open before it is answered, as a person reads it.</summary>
+        public int AnswerDelayMs;
+        private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
         /// <summary>Handles a dialog other than a message box; answers true when it closed it.</summary>
         public Func<Form, bool> OnDialog;
         /// <summary>The path that the next Save or Open file dialog takes; null cancels it.</summary>
         public string FileToChoose;
         private readonly string oldDir;
         private readonly ManualResetEvent closed = new ManualResetEvent(false);
+        private volatile bool closing;
 
         // One UI thread for the whole run: Mono's WindowsFormsSynchronizationContext posts to the
         // thread that first made it, so a BackgroundWorker's completion never reaches a later one.
@@ -80,19 +84,28 @@ namespace RenbeNor.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f == Form || !f.Visible)
+                if (f is main || !f.Visible)
                     continue;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
+                    if (!seen.ContainsKey(f))
+                        seen[f] = DateTime.Now;
+                    if ((DateTime.Now - seen[f]).TotalMilliseconds < AnswerDelayMs)
+                        continue;
                     lock (Messages)
                     {
                         Messages.Add((string)text.GetValue(f));
-                        f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                        f.DialogResult = closing ? DialogResult.Yes : Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
                     }
                 }
                 else if (Find<Button>(f, b => b.Text == "Save" || b.Text == "Open") != null)
                 {
+                    // the dialog fills its file name box as it opens: wait until it has
+                    if (!seen.ContainsKey(f))
+                        seen[f] = DateTime.Now;
+                    if ((DateTime.Now - seen[f]).TotalMilliseconds < 300)
+                        continue;
                     ComboBox name = Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (FileToChoose == null)
                     {
@@ -151,6 +164,24 @@ namespace RenbeNor.Tests
             WaitFor(() => Comm.Flag_readAll == 2 && !Form.timerReadAll.Enabled && !Form.bgwSendData.IsBusy, "Read All");
         }
 
+        /// <summary>Opens the setting tab that holds the button, as a person would, and clicks it.</summary>
+        public void Click(Button button)
+        {
+            Do(() =>
+            {
+                for (Control p = button; p != null; p = p.Parent)
+                {
+                    var page = p as TabPage;
+                    if (page != null)
+                    {
+                        Form.tsSetting.PerformClick();
+                        ((TabControl)page.Parent).SelectedTab = page;
+                    }
+                }
+                button.PerformClick();
+            });
+        }
+
         public void Do(Action a)
         {
             Form.Invoke(a);
@@ -192,19 +223,13 @@ namespace RenbeNor.Tests
 
         public void Dispose()
         {
-            Answers.Clear();
-            Answers.Enqueue(DialogResult.Yes);
-            try
-            {
-                Post(() => Form.Close());
-                closed.WaitOne(15000);
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            closing = true;
+            Post(() => Form.Close());
+            bool done = closed.WaitOne(15000);
             current = null;
             Environment.CurrentDirectory = oldDir;
             try { Directory.Delete(Dir, true); } catch (IOException) { }
+            Assert.True(done, "the main window did not close");
         }
     }
 }
