@@ -31,6 +31,7 @@ namespace RenbeNor.Tests
         private readonly string oldDir;
         private readonly ManualResetEvent closed = new ManualResetEvent(false);
         private volatile bool closing;
+        private DateTime lastDialog = DateTime.Now;
 
         // One UI thread for the whole run: Mono's WindowsFormsSynchronizationContext posts to the
         // thread that first made it, so a BackgroundWorker's completion never reaches a later one.
@@ -86,6 +87,7 @@ namespace RenbeNor.Tests
             {
                 if (f is main || !f.Visible)
                     continue;
+                lastDialog = DateTime.Now;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
@@ -224,6 +226,10 @@ namespace RenbeNor.Tests
         public void Dispose()
         {
             closing = true;
+            // close only once the program has shown its last message box
+            DateTime end = DateTime.Now.AddSeconds(15);
+            while (DateTime.Now < end && (Get(() => Form.bgwSendData.IsBusy) || (DateTime.Now - lastDialog).TotalMilliseconds < 500))
+                Thread.Sleep(50);
             Post(() => Form.Close());
             bool done = closed.WaitOne(15000);
             current = null;
