@@ -61,9 +61,12 @@ namespace RenbeNor.Tests
             while (true)
             {
                 lock (log)
+                {
                     if (log.Exists(l => l.Contains(text)))
                         return;
-                Assert.True(DateTime.Now < end, "the controller stand-in did not print: " + text + "\n" + string.Join("\n", log));
+                    if (DateTime.Now >= end)
+                        Assert.True(false, "the controller stand-in did not print: " + text + "\n" + string.Join("\n", log));
+                }
                 Thread.Sleep(50);
             }
         }

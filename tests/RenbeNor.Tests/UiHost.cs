@@ -24,6 +24,7 @@ namespace RenbeNor.Tests
         /// <summary>How long a message box stays open before it is answered, as a person reads it.</summary>
         public int AnswerDelayMs;
         private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+        private readonly HashSet<Form> handled = new HashSet<Form>();
         /// <summary>Handles a dialog other than a message box; answers true when it closed it.</summary>
         public Func<Form, bool> OnDialog;
         /// <summary>The path that the next Save or Open file dialog takes; null cancels it.</summary>
@@ -67,6 +68,8 @@ namespace RenbeNor.Tests
             Environment.CurrentDirectory = Dir;
             if (systemCfg.Length > 0)
                 File.WriteAllLines(Path.Combine(Dir, "System.cfg"), systemCfg);
+            // Mono's file dialogs open on the desktop folder and refuse to choose while it is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             StartUiThread();
             current = this;
             var shown = new ManualResetEvent(false);
@@ -81,46 +84,55 @@ namespace RenbeNor.Tests
             Do(() => { });
         }
 
+        // Runs on each tick of the UI thread's timer. A dialog's own handling is posted to run
+        // after the tick, as Mono fires no tick of a timer while one is running, so that the
+        // message boxes that the handling opens are answered too.
         private void Watch()
         {
+            // a dialog object may be shown again: forget the ones that are closed
+            handled.RemoveWhere(f => !f.Visible);
+            foreach (Form f in seen.Keys.Where(f => !f.Visible).ToList())
+                seen.Remove(f);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f is main || !f.Visible)
+                if (f is main || !f.Visible || handled.Contains(f))
                     continue;
                 lastDialog = DateTime.Now;
+                if (!seen.ContainsKey(f))
+                    seen[f] = DateTime.Now;
+                double age = (DateTime.Now - seen[f]).TotalMilliseconds;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Button fileButton = Find<Button>(f, b => b.Text == "Save" || b.Text == "Open");
                 if (text != null)
                 {
-                    if (!seen.ContainsKey(f))
-                        seen[f] = DateTime.Now;
-                    if ((DateTime.Now - seen[f]).TotalMilliseconds < AnswerDelayMs)
+                    if (age < AnswerDelayMs)
                         continue;
+                    handled.Add(f);
                     lock (Messages)
-                    {
                         Messages.Add((string)text.GetValue(f));
-                        f.DialogResult = closing ? DialogResult.Yes : Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
-                    }
+                    f.DialogResult = closing ? DialogResult.Yes : Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
                 }
-                else if (Find<Button>(f, b => b.Text == "Save" || b.Text == "Open") != null)
+                else if (fileButton != null)
                 {
                     // the dialog fills its file name box as it opens: wait until it has
-                    if (!seen.ContainsKey(f))
-                        seen[f] = DateTime.Now;
-                    if ((DateTime.Now - seen[f]).TotalMilliseconds < 300)
+                    if (age < 300)
                         continue;
-                    ComboBox name = Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (FileToChoose == null)
+                    handled.Add(f);
+                    string file = FileToChoose;
+                    FileToChoose = null;
+                    if (file == null)
                     {
                         f.DialogResult = DialogResult.Cancel;
                         continue;
                     }
-                    name.Text = FileToChoose;
-                    FileToChoose = null;
-                    Find<Button>(f, b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    Find<ComboBox>(f, c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    fileButton.PerformClick();
                 }
                 else if (OnDialog != null)
                 {
-                    OnDialog(f);
+                    handled.Add(f);
+                    Func<Form, bool> onDialog = OnDialog;
+                    dispatcher.BeginInvoke((Action)(() => { if (!onDialog(f)) handled.Remove(f); }));
                 }
             }
         }
@@ -144,11 +156,13 @@ namespace RenbeNor.Tests
         /// <summary>File > Manager Log-in with the given password.</summary>
         public void LogIn(string password = ManagerPassword)
         {
+            bool typed = false;
             OnDialog = f =>
             {
                 var pw = f as password;
-                if (pw == null || pw.txtPassword.Text == password)
+                if (pw == null || typed)
                     return false;
+                typed = true;
                 pw.txtPassword.Text = password;
                 pw.btnOK.PerformClick();
                 if (pw.Visible)
