@@ -60,8 +60,6 @@ namespace RenbeNor
             {
                 case MsgType.ExceptionAndMsg:
                     return Join(exceptionText, msg);
-                case MsgType.MsgAndException:
-                    return Join(msg, exceptionText);
                 case MsgType.OnlyException:
                     return exceptionText ?? "";
                 default:
@@ -80,24 +78,21 @@ namespace RenbeNor
 
         private static void Show(string text, CaptionType caption)
         {
+            MessageBoxIcon icon = MessageBoxIcon.None;
             switch (caption)
             {
                 case CaptionType.Error:
-                    MessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    icon = MessageBoxIcon.Error;
                     break;
                 case CaptionType.Warning:
-                    MessageBox.Show(text, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    icon = MessageBoxIcon.Warning;
                     break;
                 case CaptionType.Save:
-                    MessageBox.Show(text, "Save", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    break;
                 case CaptionType.Read:
-                    MessageBox.Show(text, "Read", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    break;
-                default:
-                    MessageBox.Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
+                    icon = MessageBoxIcon.Information;
                     break;
             }
+            MessageBox.Show(text, caption == CaptionType.Empty ? "" : caption.ToString(), MessageBoxButtons.OK, icon);
         }
     }
 }
