@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace RenbeNor.Tests
@@ -77,10 +78,22 @@ namespace RenbeNor.Tests
             if (peerIn == null)
                 peerIn = new FileStream(Peer, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             var s = new System.Text.StringBuilder();
-            int b;
-            while ((b = peerIn.ReadByte()) != 0x03)
-                s.Append((char)b);
-            return s.Append((char)b).ToString();
+            var read = Task.Run(() =>
+            {
+                int b;
+                while ((b = peerIn.ReadByte()) >= 0)
+                {
+                    lock (s)
+                        s.Append((char)b);
+                    if (b == 0x03)
+                        return true;
+                }
+                return false;
+            });
+            bool whole = read.Wait(15000) && read.Result;
+            lock (s)
+                Assert.True(whole, "no whole frame came from the program: " + s);
+            return s.ToString();
         }
 
         /// <summary>Writes raw characters to the program from the peer end.</summary>

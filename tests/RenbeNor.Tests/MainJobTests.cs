@@ -85,7 +85,8 @@ namespace RenbeNor.Tests
                 {
                     var menu = (ToolStripMenuItem)typeof(main).GetField(item.Item1).GetValue(ui.Form);
                     ui.Do(() => menu.PerformClick());
-                    ui.WaitFor(() => ui.Form.tsFile.Text == item.Item2, item.Item2);
+                    ui.WaitLanguage();
+                    Assert.Equal(item.Item2, ui.Get(() => ui.Form.tsFile.Text));
                     Assert.Equal(item.Item3, Comm.LanguageSelect);
                 }
             }

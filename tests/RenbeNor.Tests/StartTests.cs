@@ -20,7 +20,7 @@ namespace RenbeNor.Tests
         {
             using (var ui = new UiHost("/dev/no-such-port", "2"))
             {
-                ui.WaitFor(() => ui.Form.tsFile.Text == "Fichier", "French texts");
+                Assert.Equal("Fichier", ui.Get(() => ui.Form.tsFile.Text));
                 Assert.Equal("/dev/no-such-port : Fermer", ui.Get(() => ui.Form.tssLabel1.Text));
                 Assert.Equal("Bonne journée !!!", ui.Get(() => ui.Form.tssLabel2.Text));
             }

@@ -44,20 +44,32 @@ namespace RenbeNor.Tests
             if (dispatcher != null)
                 return;
             var ready = new ManualResetEvent(false);
+            Exception failure = null;
             var thread = new Thread(() =>
             {
-                dispatcher = new Control();
-                dispatcher.CreateControl();
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => { if (current != null) current.Watch(); };
-                timer.Start();
+                // the test host swallows an exception on this thread: hand it to the test instead
+                try
+                {
+                    var control = new Control();
+                    control.CreateControl();
+                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) => { if (current != null) current.Watch(); };
+                    timer.Start();
+                    dispatcher = control;
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
                 ready.Set();
-                Application.Run();
+                if (failure == null)
+                    Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            Assert.True(ready.WaitOne(30000), "the UI thread did not start");
+            Assert.True(failure == null, "the UI thread failed: " + failure);
         }
 
         public UiHost(params string[] systemCfg)
@@ -81,7 +93,23 @@ namespace RenbeNor.Tests
                 Form.Show();
             }));
             Assert.True(shown.WaitOne(30000), "the main window did not open");
-            Do(() => { });
+            WaitLanguage();
+        }
+
+        private Thread LanguageThread()
+        {
+            return (Thread)typeof(main).GetField("language", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        /// <summary>
+        /// Waits until the thread that frmMain_Load or a language item started has relabelled the
+        /// window. While the form loads, Mono's Invoke does not pass to the UI thread, so that
+        /// thread relabels the window beside it.
+        /// </summary>
+        public void WaitLanguage()
+        {
+            Thread language = Get(LanguageThread);
+            Assert.True(language == null || language.Join(15000), "the language thread did not end");
         }
 
         // Runs on each tick of the UI thread's timer. A dialog's own handling is posted to run
@@ -105,7 +133,9 @@ namespace RenbeNor.Tests
                 Button fileButton = Find<Button>(f, b => b.Text == "Save" || b.Text == "Open");
                 if (text != null)
                 {
-                    if (age < AnswerDelayMs)
+                    // a person reads the box: the language thread that the load started is done by then
+                    Thread language = LanguageThread();
+                    if (age < AnswerDelayMs || (language != null && language.IsAlive))
                         continue;
                     handled.Add(f);
                     lock (Messages)
@@ -200,12 +230,15 @@ namespace RenbeNor.Tests
 
         public void Do(Action a)
         {
-            Form.Invoke(a);
+            Get(() => { a(); return 0; });
         }
 
+        /// <summary>Runs f on the UI thread; a UI thread that is stuck fails the test within a minute.</summary>
         public T Get<T>(Func<T> f)
         {
-            return (T)Form.Invoke(f);
+            IAsyncResult done = Form.BeginInvoke(f);
+            Assert.True(done.AsyncWaitHandle.WaitOne(60000), "the UI thread did not answer within a minute; messages: " + string.Join(" | ", Messages));
+            return (T)Form.EndInvoke(done);
         }
 
         /// <summary>Runs a click on the UI thread without waiting for it (for modal dialogs).</summary>
