@@ -14,7 +14,12 @@ namespace RenbeNor
             Application.EnableVisualStyles();
             // Must run before the first window is created, otherwise it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new main());
+            main form = new main();
+            // Under Mono, Load runs before the window records its thread, so the Invoke of the
+            // language thread that frmMain_Load starts would run on that thread, beside the UI
+            // thread. With the handle made first, the Invoke waits for the UI thread.
+            IntPtr handle = form.Handle;
+            Application.Run(form);
         }
     }
 }

@@ -218,8 +218,9 @@ namespace RenbeNor.Tests
                 Assert.Equal("Cover", ui.Get(() => ui.Form.tbCountModelName.Text));
                 ui.WaitFor(() => !ui.Form.bgwSendData.IsBusy, "the send");
                 ui.Click(ui.Form.btnCountStart);
-                ui.WaitFor(() => ui.Form.tbCountStatus.Text == "complete", "the count to complete");
-                Assert.Equal("0", ui.Get(() => ui.Form.tbCountRemainings.Text));
+                // one reply can show "complete" beside the remaining count of the reply before:
+                // ReadParameter_ValueProcess reads Comm.CountReadData anew for each field
+                ui.WaitFor(() => ui.Form.tbCountStatus.Text == "complete" && ui.Form.tbCountRemainings.Text == "0", "the count to complete with none remaining");
                 Assert.Equal("3", ui.Get(() => ui.Form.tbCountNumber.Text));
                 Assert.Equal(100, ui.Get(() => ui.Form.pgbCountProgess.Value));
                 ui.Click(ui.Form.btnCountStop);

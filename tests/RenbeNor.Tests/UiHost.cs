@@ -88,6 +88,7 @@ namespace RenbeNor.Tests
             dispatcher.BeginInvoke((Action)(() =>
             {
                 Form = new main();
+                IntPtr handle = Form.Handle;
                 Form.Shown += (s, e) => shown.Set();
                 Form.FormClosed += (s, e) => closed.Set();
                 Form.Show();
@@ -96,19 +97,10 @@ namespace RenbeNor.Tests
             WaitLanguage();
         }
 
-        private Thread LanguageThread()
-        {
-            return (Thread)typeof(main).GetField("language", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
-        }
-
-        /// <summary>
-        /// Waits until the thread that frmMain_Load or a language item started has relabelled the
-        /// window. While the form loads, Mono's Invoke does not pass to the UI thread, so that
-        /// thread relabels the window beside it.
-        /// </summary>
+        /// <summary>Waits until the thread that frmMain_Load or a language item started has relabelled the window.</summary>
         public void WaitLanguage()
         {
-            Thread language = Get(LanguageThread);
+            Thread language = Get(() => (Thread)typeof(main).GetField("language", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form));
             Assert.True(language == null || language.Join(15000), "the language thread did not end");
         }
 
@@ -133,9 +125,7 @@ namespace RenbeNor.Tests
                 Button fileButton = Find<Button>(f, b => b.Text == "Save" || b.Text == "Open");
                 if (text != null)
                 {
-                    // a person reads the box: the language thread that the load started is done by then
-                    Thread language = LanguageThread();
-                    if (age < AnswerDelayMs || (language != null && language.IsAlive))
+                    if (age < AnswerDelayMs)
                         continue;
                     handled.Add(f);
                     lock (Messages)
