@@ -227,7 +227,9 @@ namespace RenbeNor.Tests
         public T Get<T>(Func<T> f)
         {
             IAsyncResult done = Form.BeginInvoke(f);
-            Assert.True(done.AsyncWaitHandle.WaitOne(60000), "the UI thread did not answer within a minute; messages: " + string.Join(" | ", Messages));
+            if (!done.AsyncWaitHandle.WaitOne(60000))
+                lock (Messages)
+                    Assert.True(false, "the UI thread did not answer within a minute; messages: " + string.Join(" | ", Messages));
             return (T)Form.EndInvoke(done);
         }
 
@@ -269,10 +271,16 @@ namespace RenbeNor.Tests
                 Thread.Sleep(50);
             Post(() => Form.Close());
             bool done = closed.WaitOne(15000);
+            // Mono's GDI+ is not safe to use on two threads at once: the closed window's fonts and
+            // images are freed on the finalizer thread now, while the UI thread waits, rather than
+            // beside the next window's drawing
+            IAsyncResult freed = dispatcher.BeginInvoke((Action)(() => { GC.Collect(); GC.WaitForPendingFinalizers(); }));
+            bool finalized = freed.AsyncWaitHandle.WaitOne(60000);
             current = null;
             Environment.CurrentDirectory = oldDir;
             try { Directory.Delete(Dir, true); } catch (IOException) { }
             Assert.True(done, "the main window did not close");
+            Assert.True(finalized, "the finalizers did not end within a minute");
         }
     }
 }
