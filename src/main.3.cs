@@ -613,7 +613,7 @@ namespace RenbeNor
                             }
                             Make_PacketData();
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third);
+                            SetStatusText(tssLabel3, delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third));
                             // Progress is the parameter number times 3.2. For example, number 31
                             // reports 99.
                             bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 3.2));
@@ -633,7 +633,7 @@ namespace RenbeNor
                             }
                             Make_PacketData();
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third);
+                            SetStatusText(tssLabel3, delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third));
                             // Number 170 reports 98 and 171 reports 99, since 171 * 0.58 = 99.18.
                             bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 0.58));
                         }
@@ -650,7 +650,7 @@ namespace RenbeNor
                                     break;
                             }
                             Make_PacketData();
-                            tssLabel2.Text = delegateStatusLan("Please Controller power off and on.", StatusType.Second);
+                            SetStatusText(tssLabel2, delegateStatusLan("Please Controller power off and on.", StatusType.Second));
                         }
                         break;
                     case "S":
@@ -666,7 +666,7 @@ namespace RenbeNor
                                     break;
                             }
                             Make_PacketData();
-                            tssLabel2.Text = delegateStatusLan("Please Controller power off and on.", StatusType.Second);
+                            SetStatusText(tssLabel2, delegateStatusLan("Please Controller power off and on.", StatusType.Second));
                         }
                         else
                         {
@@ -693,7 +693,7 @@ namespace RenbeNor
                                 }
                                 Make_PacketData();
                                 Comm.SendParaNumber++;
-                                tssLabel3.Text = delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third);
+                                SetStatusText(tssLabel3, delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third));
                                 bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 0.58));
                             }
                         }
@@ -713,7 +713,7 @@ namespace RenbeNor
                             }
                             Make_PacketData();
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third);
+                            SetStatusText(tssLabel3, delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third));
                             // The last number, 17, reports 17 * 1.1 = 18.7, which is truncated to
                             // 18.
                             bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 1.1));

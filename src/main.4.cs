@@ -34,12 +34,12 @@ namespace RenbeNor
 
                 if (strdata[n] == US)
                 {
-                    tssLabel2.Text = delegateStatusLan("Com US Error...", StatusType.Second);
+                    SetStatusText(tssLabel2, delegateStatusLan("Com US Error...", StatusType.Second));
                     bStart_packet = false;                           // 중간에 Start Code가 있으면 무시.
                 }
                 if (strdata[n] == NAK)                                 	// BCC 틀리다는 Data 수신.
                 {
-                    tssLabel2.Text = delegateStatusLan("Com NAK Error...", StatusType.Second);
+                    SetStatusText(tssLabel2, delegateStatusLan("Com NAK Error...", StatusType.Second));
                     bStart_packet = false;                           // 중간에 Start Code가 있으면 무시.
                 }
 
@@ -65,7 +65,7 @@ namespace RenbeNor
 
                     if (getSumString != sCrc)
                     {
-                        tssLabel2.Text = delegateStatusLan("Com CheckSum Error...", StatusType.Second);
+                        SetStatusText(tssLabel2, delegateStatusLan("Com CheckSum Error...", StatusType.Second));
                         // On a mismatch the whole packet is dropped and nothing is analyzed.
                         bStart_packet = false;                                                       //종료
                     }
@@ -96,6 +96,16 @@ namespace RenbeNor
                 // Substring throw on short or non-numeric packets.
                 MessageBoxVelleren.seMessageBox("Communication error !!_ data received  ", error, CaptionType.Error, MsgType.MsgAndException);
             }
+        }
+
+        /// <summary>
+        /// Sets a status text from the serial or send thread on the UI thread. A status label
+        /// measures its text when set, and Mono's GDI+ corrupts memory when that runs beside the
+        /// UI thread's drawing. BeginInvoke never blocks the caller.
+        /// </summary>
+        private void SetStatusText(ToolStripStatusLabel label, string text)
+        {
+            BeginInvoke(new MethodInvoker(delegate() { label.Text = text; }));
         }
 
 

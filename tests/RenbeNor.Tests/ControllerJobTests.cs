@@ -16,6 +16,7 @@ namespace RenbeNor.Tests
             {
                 Assert.Equal(ctl.Port + " : Open", ui.Get(() => ui.Form.tssLabel1.Text));
                 ui.ReadAll();
+                Assert.Empty(ui.OffUiThread);
                 var f = ui.Form;
                 Assert.Equal("HDC-40i", ui.Get(() => f.tbStatusControllerModel.Text));
                 Assert.Equal("V2.58", ui.Get(() => f.tbStatusVersion.Text));

@@ -83,6 +83,7 @@ namespace RenbeNor.Tests
                 Comm.Flag_ComSend = true;
                 ctl.Send("\x06");
                 ui.WaitFor(() => !Comm.Flag_ComSend, "the ACK");
+                Assert.Empty(ui.OffUiThread);
             }
         }
 

@@ -21,6 +21,8 @@ namespace RenbeNor.Tests
         public readonly string Dir;
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        /// <summary>The status texts that were set off the UI thread, where Mono's GDI+ corrupts memory as it measures them.</summary>
+        public readonly List<string> OffUiThread = new List<string>();
         /// <summary>How long a message box stays open before it is answered, as a person reads it.</summary>
         public int AnswerDelayMs;
         private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
@@ -88,6 +90,9 @@ namespace RenbeNor.Tests
             dispatcher.BeginInvoke((Action)(() =>
             {
                 Form = new main();
+                Thread uiThread = Thread.CurrentThread;
+                foreach (ToolStripItem label in new ToolStripItem[] { Form.tssLabel1, Form.tssLabel2, Form.tssLabel3 })
+                    label.TextChanged += (s, e) => { if (Thread.CurrentThread != uiThread) lock (OffUiThread) OffUiThread.Add(label.Text); };
                 IntPtr handle = Form.Handle;
                 Form.Shown += (s, e) => shown.Set();
                 Form.FormClosed += (s, e) => closed.Set();
