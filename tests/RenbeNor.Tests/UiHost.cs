@@ -72,6 +72,14 @@ namespace RenbeNor.Tests
             thread.Start();
             Assert.True(ready.WaitOne(30000), "the UI thread did not start");
             Assert.True(failure == null, "the UI thread failed: " + failure);
+            // Unloading the tests' domain aborts the threads left in it. An abort that lands while the
+            // UI thread draws leaves Mono's drawing objects half made or half freed, and the
+            // finalizers that the unload runs then crash the test host: end the message loop first
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                dispatcher.BeginInvoke((Action)Application.ExitThread);
+                thread.Join(10000);
+            };
         }
 
         public UiHost(params string[] systemCfg)
