@@ -304,6 +304,10 @@ namespace RenbeNor
             frm_main.lstFastenTime.Text = "F_Time";
             frm_main.lstFastenNumber.Text = "F_No";
             frm_main.lstTorque.Text = "T/Tq";
+            frm_main.lstConvertedTorque.Text = "C/Tq";
+            frm_main.lstAngle.Text = "Angle";
+            frm_main.label135.Text = "0.1sec";
+            frm_main.label15.Text = "NO";
             frm_main.lstSpeed.Text = "Speed";
             frm_main.lstErrorCode.Text = "Error";
             frm_main.lstTemp.Text = "Temp";
@@ -607,6 +611,10 @@ namespace RenbeNor
             frm_main.lstFastenTime.Text = "Temps de vissage";
             frm_main.lstFastenNumber.Text = "programme de vissage";
             frm_main.lstTorque.Text = "T/C";
+            frm_main.lstConvertedTorque.Text = "C/Tq";
+            frm_main.lstAngle.Text = "Angle";
+            frm_main.label135.Text = "0.1sec";
+            frm_main.label15.Text = "NO";
             frm_main.lstSpeed.Text = "Vitesse";
             frm_main.lstTemp.Text = "température";
             frm_main.lstErrorCode.Text = "Erreur";
@@ -906,6 +914,10 @@ namespace RenbeNor
             frm_main.lstFastenTime.Text = "F_Time";
             frm_main.lstFastenNumber.Text = "F_No";
             frm_main.lstTorque.Text = "T/Tq";
+            frm_main.lstConvertedTorque.Text = "C/Tq";
+            frm_main.lstAngle.Text = "Angle";
+            frm_main.label135.Text = "0.1sec";
+            frm_main.label15.Text = "NO";
             frm_main.lstSpeed.Text = "속도";
             frm_main.lstErrorCode.Text = "에러";
             frm_main.lstTemp.Text = "온도";
@@ -1088,8 +1100,6 @@ namespace RenbeNor
             frm_main.rb_CycleRestKeyStatus2.Text = "Aktiviert";
             frm_main.label57.Text = "Solldrehmoment kann ";
             frm_main.label58.Text = "erhöht oder verringert werden";
-            // Only this method sets label135, label15, lstConvertedTorque and lstAngle. After
-            // leaving German, those controls keep their German text.
             frm_main.label135.Text = "0.1Sek";
             frm_main.label137.Text = "(0 = Manuell zurücksetzen durch „Reset“-Taste)";
             frm_main.btn_TqCompensation.Text = "Speichern";
@@ -1519,6 +1529,10 @@ namespace RenbeNor
             frm_main.lstFastenTime.Text = "Duración de atornillado";
             frm_main.lstFastenNumber.Text = "programa de atornillado";
             frm_main.lstTorque.Text = "T/C";
+            frm_main.lstConvertedTorque.Text = "C/Tq";
+            frm_main.lstAngle.Text = "Angle";
+            frm_main.label135.Text = "0.1sec";
+            frm_main.label15.Text = "NO";
             frm_main.lstSpeed.Text = "Velocidad";
             frm_main.lstTemp.Text = "temperatura";
             frm_main.lstErrorCode.Text = "Error";
@@ -1903,7 +1917,7 @@ namespace RenbeNor
                     "\r\n" + "2.2 ComSetting (i.e COM4)" +
                     "\r\n" + "2.3 Clique le File-> Upgrade Firmware" +
                     "\r\n" + "2.4 Cliquez sur le fichier Firmware" +
-                    "\n\r" + "2.5 Choisissez le dernier fichier F/W et cliquez sur OK" +
+                    "\r\n" + "2.5 Choisissez le dernier fichier F/W et cliquez sur OK" +
                     "\r\n" + "2.6 Cliquez sur Démarrer le firmware";
 
                 frm_fw.labFW3.Text = "     : Le programme de microprogramme démarrera environ 4-5 secondes. Le programme "+

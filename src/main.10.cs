@@ -688,8 +688,9 @@ namespace RenbeNor
 			// Comm.SendCommand, SendParaNumber and SendComData must be set before RunWorkerAsync,
 			// since these shared fields are the only way this handler passes the command to
 			// bgwSendData. Data "0" to "3" selects the four lock modes in the order of these four
-			// handlers. If the worker is still busy with an earlier send, RunWorkerAsync throws
-			// InvalidOperationException.
+			// handlers. While the worker is still busy with an earlier send, the click is dropped
+			// before those fields are touched.
+			if (bgwSendData.IsBusy) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber = 1;
 			Comm.SendComData = "0";
@@ -698,6 +699,7 @@ namespace RenbeNor
 
 		private void btnAllLock_Click(Object sender, EventArgs e)
 		{
+			if (bgwSendData.IsBusy) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber = 1;
 			Comm.SendComData = "1";
@@ -706,6 +708,7 @@ namespace RenbeNor
 
 		private void btnLoosenLock_Click(Object sender, EventArgs e)
 		{
+			if (bgwSendData.IsBusy) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber = 1;
 			Comm.SendComData = "2";
@@ -714,6 +717,7 @@ namespace RenbeNor
 
 		private void btnFastenLock_Click(Object sender, EventArgs e)
 		{
+			if (bgwSendData.IsBusy) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber = 1;
 			Comm.SendComData = "3";

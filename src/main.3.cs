@@ -88,10 +88,11 @@ namespace RenbeNor
             // parse, the port name from line 1 is already kept.
             try
             {
-                StreamReader f_r      = File.OpenText("System.cfg");
-                Comm.COM_PortNo       = f_r.ReadLine();
-                Comm.LanguageSelect   = Convert.ToInt16(f_r.ReadLine());
-                f_r.Close();
+                using (StreamReader f_r = File.OpenText("System.cfg"))
+                {
+                    Comm.COM_PortNo       = f_r.ReadLine();
+                    Comm.LanguageSelect   = Convert.ToInt16(f_r.ReadLine());
+                }
             }
             catch (Exception)
             {
@@ -451,7 +452,8 @@ namespace RenbeNor
                 Comm.Flag_readAll = 1;
                 tssLabel2.Text = delegateStatusLan(" Reading Controller parameter. ", StatusType.Second);
                 timerReadAll.Enabled = true;
-                tssLabel2.Text = delegateStatusLan("Cancel. ", StatusType.Second);
+                if (Comm.LanguageSelect == LanguageType.Dutch) { tsReadAll.Text = "Annuler"; }
+                else { tsReadAll.Text = "Cancel"; }
                 tsWriteAll.Enabled = true;
             }
         }

@@ -234,11 +234,12 @@ namespace RenbeNor
 
 
 
+            StreamReader file = null;
             try
             {
                 // The relative path resolves against the process working directory. The file holds
                 // nine pairs of lines in order: model name, then count.
-                StreamReader file = File.OpenText("CountModel.cfg");
+                file = File.OpenText("CountModel.cfg");
 
                 txtCountModelName1.Text = file.ReadLine();                                     //Read model name. 
                 // When the file runs out of lines, ReadLine returns null and Convert.ToInt16(null)
@@ -276,6 +277,10 @@ namespace RenbeNor
                 // Any failure lands here, including a missing or malformed file. Fields already
                 // read before the failure keep their new values.
                 MessageBoxVelleren.seMessageBox(error, " Noting saved files. Please push the SAVE button", CaptionType.Error, MsgType.ExceptionAndMsg);
+            }
+            finally
+            {
+                if (file != null) file.Close();
             }
         }
 

@@ -180,10 +180,11 @@ namespace RenbeNor
             Comm.SendComData = "2";
 
             // The polling timer is stopped before the stop request is sent, so its periodic resend
-            // cannot run again after stopping.
+            // cannot run again after stopping. A poll still being sent is waited for, so the stop
+            // request is not dropped.
             timerMonitor.Enabled = false;
-            if (!bgwSendData.IsBusy)
-                bgwSendData.RunWorkerAsync();
+            while (bgwSendData.IsBusy) Application.DoEvents();
+            bgwSendData.RunWorkerAsync();
 
             tssLabel2.Text = delegateStatusLan("Happy day!!!", StatusType.Second);
         }
@@ -365,6 +366,7 @@ namespace RenbeNor
             }
             if (MessageBoxVelleren.seMessageBox("Change OK?", "YES", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
+                if (bgwSendData.IsBusy) return;
                 // If no unit button is checked, the current UNIT value is sent again unchanged.
                 if (rbTorqueUint1.Checked)
                 {
@@ -586,6 +588,7 @@ namespace RenbeNor
 
         private void btnCountSelect_Click(object sender, EventArgs e)
         {
+            if (bgwSendData.IsBusy) return;
             Comm.SendCommand = "S";
             Comm.SendParaNumber = CNT_MODEL1;
 
@@ -606,20 +609,31 @@ namespace RenbeNor
         private void btnDriveSave_Click(object sender, EventArgs e)
         {
             // The modal message boxes between the sends below hold the UI thread. Each following
-            // Comm.Send* assignment happens only after the user dismisses the box.
+            // Comm.Send* assignment happens only after the user dismisses the box and the send
+            // before it has ended.
             if (txtPassword.Text == "1298119416")
             {
+                if (bgwSendData.IsBusy) return;
+                // Both fields are read before the drive leaves parameter mode, so a wrong entry
+                // leaves the drive as it was.
+                short gearEfficiency;
+                long serialNumber;
+                if (!short.TryParse(txtGearEfficiency.Text, out gearEfficiency) || !long.TryParse(txtDriverSerial.Text, out serialNumber))
+                {
+                    MessageBoxVelleren.seMessageBox(" Please insert Parameter value", null, CaptionType.Warning, MsgType.OnlyMsg);
+                    return;
+                }
                 //Servo parameter change to api Mode
                 Comm.SendCommand = "K";
                 Comm.SendParaNumber = 1;
                 Comm.SendComData = "3";
                 bgwSendData.RunWorkerAsync();
                 MessageBoxVelleren.seMessageBox("Saving parameter.", null, CaptionType.Save, MsgType.OnlyMsg);
-                Comm.dSETValue[3] = Convert.ToInt16(txtGearEfficiency.Text);
+                while (bgwSendData.IsBusy) Application.DoEvents();
+                Comm.dSETValue[3] = gearEfficiency;
                 // The combo index is zero-based, and the stored drive model starts at 1.
                 Comm.dSETValue[4] = cbDriveModel.SelectedIndex + 1;
 
-                long serialNumber = Convert.ToInt64(txtDriverSerial.Text);
                 // The serial number is split low byte first across four slots. For example,
                 // 0x01020304 stores 0x04, 0x03, 0x02 and 0x01 in that order. Bits above the lowest
                 // 32 are dropped.
@@ -641,6 +655,7 @@ namespace RenbeNor
                 bgwSendData.RunWorkerAsync();
                 tssLabel2.Text = delegateStatusLan("Saving parameter.... ", StatusType.Second);
                 MessageBoxVelleren.seMessageBox("Change to Parameter mode", null, CaptionType.Empty, MsgType.OnlyMsg);
+                while (bgwSendData.IsBusy) Application.DoEvents();
                 //Servo parameter change to parameter
                 Comm.SendCommand = "K";
                 Comm.SendParaNumber = 1;
@@ -648,6 +663,7 @@ namespace RenbeNor
                 bgwSendData.RunWorkerAsync();
                 //Init
                 MessageBoxVelleren.seMessageBox("Finish saving parameter", null, CaptionType.Save, MsgType.OnlyMsg);
+                while (bgwSendData.IsBusy) Application.DoEvents();
                 Comm.SendCommand = "I";
                 Comm.SendParaNumber = 1;
                 Comm.SendComData = "2";

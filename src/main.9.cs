@@ -121,10 +121,9 @@ namespace RenbeNor
                 MessageBoxVelleren.seMessageBox("Parameter range over...: Min Value ", Convert.ToString(min), CaptionType.Warning, MsgType.OnlyMsg);
                 return false;
             }
-            // The factor is slightly above 10, so a float that lands just under its decimal value
-            // still truncates to the intended tenth. For example, "12.3" gives (float)12.3 *
-            // 10.005 ≈ 123.06, which is stored as 123.
-            Comm.SETValue[paraNo] = (int)((float)data_name * 10.005);
+            // In double, a value with one decimal times 10 lands on its tenths, so "12.3" is stored
+            // as 123 and "200" as 2000. Further decimals are truncated.
+            Comm.SETValue[paraNo] = (int)(data_name * 10);
 
             // Shows the stored tenths divided back, so 123 displays as "12.3".
             tssLabel2.Text = delegateStatusLan("Parameter Saved..: Value " + Convert.ToString((float)Comm.SETValue[paraNo] / 10d), StatusType.Second);
@@ -136,15 +135,14 @@ namespace RenbeNor
         /// </summary>
         public void Count_EditOutFoucs(int paraNo, int min, int max, string data)
         {
-            if (string.IsNullOrEmpty(data))
+            // Text that is not a whole number within int's range is taken as no count value.
+            int data_name;
+            if (string.IsNullOrEmpty(data) || !int.TryParse(data, out data_name))
             {                
                 MessageBoxVelleren.seMessageBox("Please insert count value", null, CaptionType.Warning, MsgType.OnlyMsg);
                 return;
             }
 
-            // Convert.ToInt16 throws FormatException on non-digits and OverflowException outside
-            // -32768..32767, both before the range checks run.
-            int data_name = Convert.ToInt16(data);
             if (data_name > max)
             {                
                 MessageBoxVelleren.seMessageBox("Parameter range over...: Max Value", Convert.ToString(max), CaptionType.Warning, MsgType.OnlyMsg);
@@ -229,11 +227,12 @@ namespace RenbeNor
                 // Button2 makes No the default, so pressing Enter does not start the reset.
                 if (MessageBoxVelleren.seMessageBox("Execution?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
+                    // RunWorkerAsync throws InvalidOperationException if a previous send is still
+                    // running, so the reset is dropped then, before the shared fields are touched.
+                    if (bgwSendData.IsBusy) return;
                     Comm.SendCommand = "I";
                     Comm.SendParaNumber = 1;
                     Comm.SendComData = "1";
-                    // RunWorkerAsync throws InvalidOperationException if a previous send is still
-                    // running.
                     bgwSendData.RunWorkerAsync();
                 }
             }
@@ -253,6 +252,7 @@ namespace RenbeNor
             {
                 if (MessageBoxVelleren.seMessageBox("Execution?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
+                    if (bgwSendData.IsBusy) return;
                     Comm.SendCommand = "I";
                     Comm.SendParaNumber = 1;
                     Comm.SendComData = "2";
@@ -348,15 +348,17 @@ namespace RenbeNor
                 nud_ParaB[i].Maximum = 999;
             }
 
+            StreamReader strReader = null;
             try
             {
 
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    StreamReader strReader = File.OpenText(openFileDialog.FileName);
+                    strReader = File.OpenText(openFileDialog.FileName);
                     // The file must hold at least 170 lines whose second comma field parses as
                     // Int16. A short file makes ReadLine return null and Split throw, which the
-                    // outer catch reports. Values read before that point stay in Comm.SETValue.
+                    // outer catch reports and the finally below closes the reader. Values read
+                    // before that point stay in Comm.SETValue.
                     for (int i = 1; i < 171; i++)
                     {
                         string dataline = strReader.ReadLine();
@@ -383,6 +385,10 @@ namespace RenbeNor
             catch (Exception ex)
             {
                 MessageBoxVelleren.seMessageBox(ex, "Read Fail!!", CaptionType.Error, MsgType.ExceptionAndMsg);
+            }
+            finally
+            {
+                if (strReader != null) strReader.Close();
             }
 
         }
@@ -842,6 +848,7 @@ namespace RenbeNor
 
             if (MessageBoxVelleren.seMessageBox("Execution?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
+                if (bgwSendData.IsBusy) return;
                 Comm.SendCommand = "K";
                 Comm.SendParaNumber = 1;
                 Comm.SendComData = "3";

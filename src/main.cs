@@ -28,7 +28,7 @@ namespace RenbeNor
             this.btnCountStop.Text = "중지";
             this.btnCountSave.Text = "저장";
             this.btnCountSelect.Text = "불러 오기";
-            this.Anzahl.Text = "No. of loops";
+            this.Anzahl.Text = "수 량";
             this.label107.Text = "Abschaltzeit";
             this.label40.Text = "차단 시간";
             this.groupBox13.Text = "저속감지횟수설정";
@@ -55,9 +55,9 @@ namespace RenbeNor
             this.Img_TorqueTurningSlop.Image = Resources.TorqueTurningSlop_ko;
             this.Img_TightenTime.Image = Resources.TightenTime_ko;
             this.Img_RisingSpeed.Image = Resources.RisingSpeed_ko;
-            // tb_initial_psw is declared as a MaskedTextBox, so this string becomes its editable
-            // content rather than a caption, and any mask set on it applies to the string.
-            this.tb_initial_psw.Text = "암호 초기화";
+            // The caption of the group that holds the initial password box tb_initial_psw; the
+            // box itself keeps what the user typed.
+            this.groupBox44.Text = "암호 초기화";
             this.lable_Old_psw.Text = "암호 변경";
             this.label93.Text = "예전 암호번호";
             this.lable_new_psw.Text = "새로운 암호번호";

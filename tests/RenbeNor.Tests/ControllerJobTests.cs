@@ -90,6 +90,12 @@ namespace RenbeNor.Tests
                 ui.Do(() => ui.Form.tsReset.PerformClick());
                 ctl.WaitLog("reset");
                 idle();
+                // a lock clicked during Read All is dropped and leaves the read alone
+                ui.Do(() => ui.Form.tsReadAll.PerformClick());
+                ui.WaitFor(() => ui.Form.bgwSendData.IsBusy, "the read");
+                ui.Call("btnAllLock_Click", null, EventArgs.Empty);
+                ui.WaitFor(() => Comm.Flag_readAll == 2 && !ui.Form.timerReadAll.Enabled && !ui.Form.bgwSendData.IsBusy, "Read All");
+                Assert.Equal("V2.58", ui.Get(() => ui.Form.tbStatusVersion.Text));
                 ui.Call("btnAllLock_Click", null, EventArgs.Empty); // hidden in the designer (Visible = false)
                 ctl.WaitLog("lock mode 1 (all lock)");
                 idle();
@@ -147,14 +153,17 @@ namespace RenbeNor.Tests
                 ctl.WaitLog("driver init: driver restarted with model 1");
                 ui.WaitFor(() => !ui.Form.bgwSendData.IsBusy, "the send");
 
-                ui.AnswerDelayMs = 600;
-                ui.Do(() => { ui.Form.cbDriveModel.SelectedIndex = 1; ui.Form.txtDriverSerial.Text = "20123457"; });
+                ui.Do(() => { ui.Form.cbDriveModel.SelectedIndex = 1; ui.Form.txtDriverSerial.Text = "20123457"; ui.Form.txtGearEfficiency.Text = "9x"; });
+                ui.Click(ui.Form.btnDriveSave);
+                Assert.Equal(" Please insert Parameter value", ui.LastMessage());
+                // each message box is answered at once, while the send before it may still run
+                ui.Do(() => ui.Form.txtGearEfficiency.Text = "90");
                 ui.Click(ui.Form.btnDriveSave);
                 ctl.WaitLog("driver in api mode");
                 ctl.WaitLog("got A0040002");
                 ctl.WaitLog("got A0090065");
+                ctl.WaitLog("driver in parameter mode");
                 ctl.WaitLog("driver init: driver restarted with model 2");
-                ui.AnswerDelayMs = 0;
                 ui.WaitFor(() => !ui.Form.bgwSendData.IsBusy, "the send");
                 ui.ReadAll();
                 Assert.Equal("HD-220", ui.Get(() => ui.Form.txtDriveModel.Text));
@@ -227,6 +236,13 @@ namespace RenbeNor.Tests
                 ui.Click(ui.Form.btnCountStop);
                 Assert.False(ui.Get(() => ui.Form.timerCount.Enabled));
                 Assert.True(ui.Get(() => ui.Form.tsReadAll.Enabled));
+
+                // a model total of 0 has nothing to count
+                int before = ui.Messages.Count;
+                ui.Do(() => { ui.Form.pgbCountProgess.Value = 0; Comm.SendCommand = "V"; Comm.SendComData = "2"; Comm.CountReadData = "000008000991"; });
+                ui.Call("ReadParameter_ValueProcess");
+                Assert.Equal(before, ui.Messages.Count);
+                Assert.Equal(100, ui.Get(() => ui.Form.pgbCountProgess.Value));
             }
         }
 

@@ -201,6 +201,15 @@ namespace RenbeNor.Tests
                 Assert.Equal("Parameter range over...: Min Value \r\n0", ui.LastMessage());
                 ui.Do(() => ui.Form.Count_EditOutFoucs(1, 0, 99, "7"));
                 Assert.Equal("Parameter Saved..: Value 7", ui.Get(() => ui.Form.tssLabel2.Text));
+                ui.Do(() => ui.Form.Count_EditOutFoucs(1, 0, 99, "abc"));
+                Assert.Equal("Please insert count value", ui.LastMessage());
+                ui.Do(() => ui.Form.Count_EditOutFoucs(1, 0, 99, "99999"));
+                Assert.Equal("Parameter range over...: Max Value\r\n99", ui.LastMessage());
+
+                Assert.True(ui.Get(() => ui.Form.Allfloat_EditOutFoucs(1, 0, 999, "200")));
+                Assert.Equal(2000, Comm.SETValue[1]);
+                Assert.True(ui.Get(() => ui.Form.Allfloat_EditOutFoucs(1, 0, 999, "12.3")));
+                Assert.Equal(123, Comm.SETValue[1]);
             }
         }
 
