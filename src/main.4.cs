@@ -269,8 +269,6 @@ namespace RenbeNor
 
                 txtCountModelName9.Text = file.ReadLine();                                     //Read model name
                 txtCountNumber9.Value = Convert.ToInt16(file.ReadLine());     //파일에서 카운트 수 가져옴.
-                
-                file.Close();
             }
             catch (Exception error)
             {

@@ -45,9 +45,9 @@ namespace RenbeNor
 						// The bar counts done work scaled to CNT_SEQ_TQ_NUM100. With a total of 20
 						// and 5 remaining, a is one twentieth of the scale and the bar lands at
 						// three quarters of it; a total of 0 has nothing left and fills the bar.
-						// The int cast truncates. The remaining count must
-						// not exceed the total, because a value outside the bar's range makes the
-						// Value setter throw into the catch below.
+						// The int cast truncates. The remaining count must not exceed the total,
+						// because a value outside the bar's range makes the Value setter throw
+						// into the catch below.
 						pgbCountProgess.Value = CNT_SEQ_TQ_NUM100 - (int)(iCountRemainings * a);
 						tbCountRemainings.Text = Convert.ToString(iCountRemainings);
 

@@ -94,7 +94,7 @@ namespace RenbeNor.Tests
                 ui.Do(() => ui.Form.tsReadAll.PerformClick());
                 ui.WaitFor(() => ui.Form.bgwSendData.IsBusy, "the read");
                 ui.Call("btnAllLock_Click", null, EventArgs.Empty);
-                ui.WaitFor(() => Comm.Flag_readAll == 2 && !ui.Form.timerReadAll.Enabled && !ui.Form.bgwSendData.IsBusy, "Read All");
+                ui.WaitReadAll();
                 Assert.Equal("V2.58", ui.Get(() => ui.Form.tbStatusVersion.Text));
                 ui.Call("btnAllLock_Click", null, EventArgs.Empty); // hidden in the designer (Visible = false)
                 ctl.WaitLog("lock mode 1 (all lock)");

@@ -210,6 +210,12 @@ namespace RenbeNor.Tests
         public void ReadAll()
         {
             Do(() => Form.tsReadAll.PerformClick());
+            WaitReadAll();
+        }
+
+        /// <summary>Waits until a Read All that has started has filled the driver fields.</summary>
+        public void WaitReadAll()
+        {
             WaitFor(() => Comm.Flag_readAll == 2 && !Form.timerReadAll.Enabled && !Form.bgwSendData.IsBusy, "Read All");
         }
 
