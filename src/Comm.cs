@@ -10,7 +10,7 @@ namespace RenbeNor
     public static class Comm
     {
         /// <summary>
-        /// Parameter addresses, with the same names and values as in main.2.cs.
+        /// Parameter addresses, with the same names and values as in main.Constants.cs.
         /// </summary>
         public const int FASTEN_SAVE_FLAG = 10;
         public const int FASTEN_SPEED1 = 11;
