@@ -151,6 +151,6 @@ namespace RenbeNor
     /// </summary>
     public static class LanguageType
     {
-        public const int Dutch = 2;
+        public const int French = 2;
     }
 }

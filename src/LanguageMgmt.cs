@@ -1624,7 +1624,7 @@ namespace RenbeNor
         public static string StatusLanguage(string str, StatusType st)
         {
             Func<string, string> convert;
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == LanguageType.French)
                 convert = ConvertFrenchStateus;
             else
                 convert = ConvertEnglishStateus;
@@ -1848,7 +1848,7 @@ namespace RenbeNor
         /// </summary>
         public void ComSettingLanguage()
         {
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == LanguageType.French)
             {
                 frm_se.Text = "Paramétrage Port COM";
                 frm_se.label1.Text = "Port COM :";

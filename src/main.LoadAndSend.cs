@@ -49,7 +49,7 @@ namespace RenbeNor
             }
             String S_temp;
             String S_temp2;
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == LanguageType.French)
             {
                 S_temp = "Version logiciel";
                 S_temp2 = "Date édition";
@@ -442,7 +442,7 @@ namespace RenbeNor
                 tssLabel2.Text = delegateStatusLan("Cancel. ", StatusType.Second);
                 bgwSendData.CancelAsync();
                 // Language 2 uses a different caption for this button.
-                if (Comm.LanguageSelect == 2) { tsReadAll.Text = "HDC>PC"; }
+                if (Comm.LanguageSelect == LanguageType.French) { tsReadAll.Text = "HDC>PC"; }
                 else { tsReadAll.Text = "Read All"; }
                 bStart_packet = false;
 
@@ -452,7 +452,7 @@ namespace RenbeNor
                 Comm.Flag_readAll = 1;
                 tssLabel2.Text = delegateStatusLan(" Reading Controller parameter. ", StatusType.Second);
                 timerReadAll.Enabled = true;
-                if (Comm.LanguageSelect == LanguageType.Dutch) { tsReadAll.Text = "Annuler"; }
+                if (Comm.LanguageSelect == LanguageType.French) { tsReadAll.Text = "Annuler"; }
                 else { tsReadAll.Text = "Cancel"; }
                 tsWriteAll.Enabled = true;
             }

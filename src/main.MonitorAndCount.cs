@@ -207,7 +207,7 @@ namespace RenbeNor
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     StreamWriter sw = File.CreateText(sfd.FileName);
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == LanguageType.French)
                     {
                         // This is the French header, used when LanguageSelect is 2. Both headers
                         // list the same 14 columns in the order the monitor rows are built.

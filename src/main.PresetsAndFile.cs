@@ -704,7 +704,7 @@ namespace RenbeNor
                     Cnt_ComTimeOut = 0;
 
                     timerReadAll.Enabled = false;
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == LanguageType.French)
                         this.tsReadAll.Text = "HDC>PC";
                     else
                         this.tsReadAll.Text = "Read All";

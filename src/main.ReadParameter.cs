@@ -125,7 +125,7 @@ namespace RenbeNor
                 {
                     // Language 2 shows the short direction label. Any other language shows the
                     // English label.
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == LanguageType.French)
                         tsWriteAll.Text = "PC>HDC";
                     else
                         tsWriteAll.Text = "Write All";
@@ -164,7 +164,7 @@ namespace RenbeNor
                         // The driver version is dSETValue[1] passed through d0_1_Convert.
                         tbDriverVersion.Text = Comm.d0_1_Convert(Comm.dSETValue[1]);
 
-                        if (Comm.LanguageSelect == 2)
+                        if (Comm.LanguageSelect == LanguageType.French)
                             tsReadAll.Text = "HDC>PC";
                         else
                             tsReadAll.Text = "Read All";

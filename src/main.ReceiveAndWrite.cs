@@ -481,7 +481,7 @@ namespace RenbeNor
                 timerReadAll.Enabled = false;
                 tssLabel2.Text = delegateStatusLan(" Cancel complete. ", StatusType.Second);
                 bgwSendData.CancelAsync();
-                if (Comm.LanguageSelect == LanguageType.Dutch)
+                if (Comm.LanguageSelect == LanguageType.French)
                 {
                     tsWriteAll.Text = "PC>HDC";
                 }
@@ -514,7 +514,7 @@ namespace RenbeNor
                 // before this point.
                 bgwSendData.RunWorkerAsync();
                 tssLabel2.Text = delegateStatusLan("Saving parameter.. ", StatusType.Second);
-                if (Comm.LanguageSelect == LanguageType.Dutch)
+                if (Comm.LanguageSelect == LanguageType.French)
                 {
                     tsWriteAll.Text = "Annuler";
                 }

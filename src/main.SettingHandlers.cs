@@ -57,7 +57,7 @@ namespace RenbeNor
 
 			// Only language 2 gets the French label text; every other language number gets the
 			// English text.
-			if (Comm.LanguageSelect == 2)
+			if (Comm.LanguageSelect == LanguageType.French)
 			{
 				if ((int)mnuToqueNO.Value == 9)
 				{
