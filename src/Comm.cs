@@ -18,6 +18,8 @@ namespace RenbeNor
         public const int FASTEN_SPEED3 = 13;
         public const int FASTEN_SPEED4 = 14;
         public const int FASTEN_SPEED5 = 15;
+        public const int FASTEN_SPEED6 = 16;
+        public const int FASTEN_SPEED7 = 17;
         public const int FASTEN_SPEED8 = 18;
         public const int FASTEN_TURNS1 = 21;
         public const int FASTEN_TURNS2 = 22;

@@ -549,7 +549,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                Comm.SETValue[16] = (int)tbSpeed6.Value;
+                Comm.SETValue[Comm.FASTEN_SPEED6] = (int)tbSpeed6.Value;
             }
         }
 
@@ -557,7 +557,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                Comm.SETValue[17] = (int)tbSpeed7.Value;
+                Comm.SETValue[Comm.FASTEN_SPEED7] = (int)tbSpeed7.Value;
             }
         }
 

@@ -51,9 +51,9 @@ namespace RenbeNor
 
 		private void mnuToqueNO_ValueChanged(System.Object sender, System.EventArgs e)
 		{
-			// The raw value goes to SETValue[9]. Values 9 and 10 are labelled Mult A and Mult B
-			// instead of by number; FASTEN_SAVE_FLAG is used here only as 10.
-			Comm.SETValue[9] = (int)mnuToqueNO.Value;
+			// The raw value goes to SETValue[FASTEN_SAVE_BUF]. Values 9 and 10 are labelled Mult A and
+			// Mult B instead of by number; FASTEN_SAVE_FLAG is used here only as 10.
+			Comm.SETValue[FASTEN_SAVE_BUF] = (int)mnuToqueNO.Value;
 
 			// Only language 2 gets the French label text; every other language number gets the
 			// English text.

@@ -7,7 +7,7 @@ namespace RenbeNor
         /// <summary>
         /// Sets the range and display precision of the eight preset torque boxes from three inputs:
         /// the tool category in Comm.dSETValue[4], the given model, and the torque unit code in
-        /// Comm.SETValue[61]. It then clamps each stored preset into the new range. Only model
+        /// Comm.SETValue[UNIT]. It then clamps each stored preset into the new range. Only model
         /// values 1, 2 and 3 change anything. For any other model the category range is still
         /// looked up, but all eight boxes keep their previous bounds, precision and value.
         /// </summary>
@@ -156,7 +156,7 @@ namespace RenbeNor
             {
                 // Units 1 and 3 share one decimal place and one flag. They differ only in whether
                 // the table bounds are scaled by CONVETER_Ibfin.
-                if (Comm.SETValue[61] == 1 || Comm.SETValue[61] == 3)
+                if (Comm.SETValue[UNIT] == 1 || Comm.SETValue[UNIT] == 3)
                 {
                     tbTorque1.DecimalPlaces = 1;
                     tbTorque2.DecimalPlaces = 1;
@@ -166,7 +166,7 @@ namespace RenbeNor
                     tbTorque6.DecimalPlaces = 1;
                     tbTorque7.DecimalPlaces = 1;
                     tbTorque8.DecimalPlaces = 1;
-                    if (Comm.SETValue[61] == 1)
+                    if (Comm.SETValue[UNIT] == 1)
                     {
                         tbTorque1.Minimum = (decimal)torque_value_min;
                         tbTorque1.Maximum = (decimal)torque_value_max;
@@ -235,7 +235,7 @@ namespace RenbeNor
                     tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, FASTEN_SAVE_FLAG);
                     tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, FASTEN_SAVE_FLAG);
                 }
-                else if (Comm.SETValue[61] == 2)
+                else if (Comm.SETValue[UNIT] == 2)
                 {
                     tbTorque1.DecimalPlaces = 2;
                     tbTorque2.DecimalPlaces = 2;
@@ -336,7 +336,7 @@ namespace RenbeNor
                 // For model 2 the precision is the reverse of models 1 and 3. Units 1 and 3 get
                 // two decimal places and CNT_SEQ_TQ_NUM100 here, while units 2 and 4 get one
                 // decimal place and FASTEN_SAVE_FLAG.
-                if (Comm.SETValue[61] == 1 || Comm.SETValue[61] == 3)
+                if (Comm.SETValue[UNIT] == 1 || Comm.SETValue[UNIT] == 3)
                 {
                     tbTorque1.DecimalPlaces = 2;
                     tbTorque2.DecimalPlaces = 2;
@@ -346,7 +346,7 @@ namespace RenbeNor
                     tbTorque6.DecimalPlaces = 2;
                     tbTorque7.DecimalPlaces = 2;
                     tbTorque8.DecimalPlaces = 2;
-                    if (Comm.SETValue[61] == 1)
+                    if (Comm.SETValue[UNIT] == 1)
                     {
                         // Unit 1 takes the table bounds unscaled for model 2 as well; only the
                         // precision differs from model 1.
@@ -412,7 +412,7 @@ namespace RenbeNor
                     tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, CNT_SEQ_TQ_NUM100);
                     tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, CNT_SEQ_TQ_NUM100);
                 }
-                else if (Comm.SETValue[61] == 2 || Comm.SETValue[61] == 4)	// [61]==2 [cN.M], [61]==4 [ozf]
+                else if (Comm.SETValue[UNIT] == 2 || Comm.SETValue[UNIT] == 4)	// [61]==2 [cN.M], [61]==4 [ozf]
                 {
                     tbTorque1.DecimalPlaces = 1;
                     tbTorque2.DecimalPlaces = 1;
@@ -425,7 +425,7 @@ namespace RenbeNor
                     // For model 2, unit 2 scales the table by CONVETER_cNm, whereas models 1 and 3
                     // scale unit 2 by CONVETER_Nm. The same unit code therefore yields different
                     // bounds depending on the model.
-                    if (Comm.SETValue[61] == 2)
+                    if (Comm.SETValue[UNIT] == 2)
                     {
                         tbTorque1.Minimum = (decimal)(torque_value_min * CONVETER_cNm);
                         tbTorque1.Maximum = (decimal)(torque_value_max * CONVETER_cNm);
@@ -542,7 +542,7 @@ namespace RenbeNor
                 // Model 3 repeats the model 1 branches exactly, with the same precision per unit,
                 // the same converters and the same last argument to ParaValue_MinMaxCheck. A
                 // change to one needs the same change in the other, or the two models drift apart.
-                if (Comm.SETValue[61] == 1 || Comm.SETValue[61] == 3)
+                if (Comm.SETValue[UNIT] == 1 || Comm.SETValue[UNIT] == 3)
                 {
                     tbTorque1.DecimalPlaces = 1;
                     tbTorque2.DecimalPlaces = 1;
@@ -552,7 +552,7 @@ namespace RenbeNor
                     tbTorque6.DecimalPlaces = 1;
                     tbTorque7.DecimalPlaces = 1;
                     tbTorque8.DecimalPlaces = 1;
-                    if (Comm.SETValue[61] == 1)
+                    if (Comm.SETValue[UNIT] == 1)
                     {
                         tbTorque1.Minimum = (decimal)torque_value_min;
                         tbTorque1.Maximum = (decimal)torque_value_max;
@@ -616,7 +616,7 @@ namespace RenbeNor
                     tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, FASTEN_SAVE_FLAG);
                     tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, FASTEN_SAVE_FLAG);
                 }
-                else if (Comm.SETValue[61] == 2)
+                else if (Comm.SETValue[UNIT] == 2)
                 {
                     tbTorque1.DecimalPlaces = 2;
                     tbTorque2.DecimalPlaces = 2;
