@@ -29,7 +29,6 @@ namespace RenbeNor
         public const int FASTEN_TURNS6 = 26;
         public const int FASTEN_TURNS7 = 27;
         public const int FASTEN_TURNS8 = 28;
-        public const int REVERSE_ENABLE = 30;
         public const int FASTEN_TURNS_TIMES_CHECK1 = 31;
         public const int FASTEN_TURNS_TIMES_CHECK2 = 32;
         public const int FASTEN_TURNS_TIMES_CHECK3 = 33;
@@ -46,7 +45,6 @@ namespace RenbeNor
         public const int SOFT_START6 = 46;
         public const int SOFT_START7 = 47;
         public const int SOFT_START8 = 48;
-        public const int SOCKET_BIT_SELECT_VALUE = 50;
         public const int TORQUE_COMPENSATION1 = 51;
         public const int UNIT = 61;
         public const int TORQUE_COMPENSATION = 63;
@@ -63,8 +61,6 @@ namespace RenbeNor
         public const int F1_ON_OFF = 84;
         public const int LOOSEN_MODE_SELECT = 85;
         public const int AUTO_UPDATE_EVENT = 86;
-        public const int COUNT_START_DELAY_TIME = 99;
-        public const int CNT_SEQ_TQ_NUM100 = 100;
         public const int MODEL = 168;
 
         // 컨트롤러 파라미터 (P001 - P170), 드라이버 파라미터 (D001 - D049)

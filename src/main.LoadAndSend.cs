@@ -101,23 +101,23 @@ namespace RenbeNor
             pnlMain.Visible         = true;
             // Every page panel gets the same location and size. Switching pages only toggles
             // Visible.
-            pnlMain.Location        = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlMain.Location        = new System.Drawing.Point(4, 42);
             pnlMain.Size            = new System.Drawing.Size(940, 640);
             pnlSetting.Visible      = false;
-            pnlSetting.Location     = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlSetting.Location     = new System.Drawing.Point(4, 42);
             pnlSetting.Size         = new System.Drawing.Size(940, 640);
             pnlFastenMonitor.Visible = false;
-            pnlFastenMonitor.Location = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlFastenMonitor.Location = new System.Drawing.Point(4, 42);
             pnlFastenMonitor.Size   = new System.Drawing.Size(940, 640);
             pnlHelp.Visible         = false;
-            pnlHelp.Location        = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlHelp.Location        = new System.Drawing.Point(4, 42);
             pnlHelp.Size            = new System.Drawing.Size(940, 640);
 
             pnlScrewCountMonitor.Visible = false;
-            pnlScrewCountMonitor.Location = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlScrewCountMonitor.Location = new System.Drawing.Point(4, 42);
             pnlScrewCountMonitor.Size = new System.Drawing.Size(940, 640);
             pnlCurrentMonitor.Visible = false;
-            pnlCurrentMonitor.Location = new System.Drawing.Point(4, (int)SOFT_START2);
+            pnlCurrentMonitor.Location = new System.Drawing.Point(4, 42);
             pnlCurrentMonitor.Size = new System.Drawing.Size(940, 640);
 
             // The leading number in each entry is its list position plus one. Append new models at
@@ -160,13 +160,13 @@ namespace RenbeNor
             cbDriveModel.Items.Add("36. HD-080_V2J");
 
             // The loop bound must not exceed 10, the length of cb_CommandA and nud_ParaA.
-            for (int make_index = 0; make_index < FASTEN_SAVE_FLAG; make_index++)
+            for (int make_index = 0; make_index < 10; make_index++)
             {
                 cb_CommandA[make_index] = new System.Windows.Forms.ComboBox();
                 nud_ParaA[make_index] = new System.Windows.Forms.NumericUpDown();
-                cb_CommandA[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(CNT_SEQ_TQ_NUM129)));
-                cb_CommandA[make_index].Size = new System.Drawing.Size((int)CNT_SEQ_TQ_NUM138, (int)DRIVER_MODEL);
-                cb_CommandA[make_index].Location = new System.Drawing.Point((int)CNT_SEQ_TQ_NUM120, SCREW_TYPE + make_index * REVERSE_ENABLE);
+                cb_CommandA[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+                cb_CommandA[make_index].Size = new System.Drawing.Size(138, 20);
+                cb_CommandA[make_index].Location = new System.Drawing.Point(120, 62 + make_index * 30);
                 // Tag holds the row index. The change handlers cast it back to int to find the
                 // matching combo box and numeric box.
                 cb_CommandA[make_index].Tag = make_index;
@@ -184,9 +184,9 @@ namespace RenbeNor
                 this.groupBox36.Controls.Add(cb_CommandA[make_index]);
                 this.cb_CommandA[make_index].SelectedIndexChanged += new System.EventHandler(this.cb_CommandA_SelectedIndexChanged);
 
-                nud_ParaA[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(CNT_SEQ_TQ_NUM129)));
-                nud_ParaA[make_index].Location = new System.Drawing.Point(297, SCREW_TYPE + make_index * REVERSE_ENABLE);
-                nud_ParaA[make_index].Size = new System.Drawing.Size((int)CNT_SEQ_TQ_NUM100, (int)FASTEN_TURNS1);
+                nud_ParaA[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+                nud_ParaA[make_index].Location = new System.Drawing.Point(297, 62 + make_index * 30);
+                nud_ParaA[make_index].Size = new System.Drawing.Size(100, 21);
                 nud_ParaA[make_index].TextAlign = HorizontalAlignment.Center;
                 nud_ParaA[make_index].Tag = make_index;
                 nud_ParaA[make_index].Minimum = 0;
@@ -198,13 +198,13 @@ namespace RenbeNor
             }
             // Same layout as the A rows, but the boxes go into groupBox37 and feed the B block of
             // SETValue.
-            for (int make_index = 0; make_index < FASTEN_SAVE_FLAG; make_index++)
+            for (int make_index = 0; make_index < 10; make_index++)
             {
                 cb_CommandB[make_index] = new System.Windows.Forms.ComboBox();
                 nud_ParaB[make_index] = new System.Windows.Forms.NumericUpDown();
-                cb_CommandB[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(CNT_SEQ_TQ_NUM129)));
-                cb_CommandB[make_index].Size = new System.Drawing.Size((int)CNT_SEQ_TQ_NUM138, (int)DRIVER_MODEL);
-                cb_CommandB[make_index].Location = new System.Drawing.Point((int)CNT_SEQ_TQ_NUM128, SCREW_TYPE + make_index * REVERSE_ENABLE);
+                cb_CommandB[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+                cb_CommandB[make_index].Size = new System.Drawing.Size(138, 20);
+                cb_CommandB[make_index].Location = new System.Drawing.Point(128, 62 + make_index * 30);
                 cb_CommandB[make_index].Tag = make_index;
                 cb_CommandB[make_index].Items.Add("NOP");		//0
                 cb_CommandB[make_index].Items.Add("Fastening");		//1
@@ -218,9 +218,9 @@ namespace RenbeNor
                 this.groupBox37.Controls.Add(cb_CommandB[make_index]);
                 this.cb_CommandB[make_index].SelectedIndexChanged += new System.EventHandler(this.cb_CommandB_SelectedIndexChanged);
 
-                nud_ParaB[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(CNT_SEQ_TQ_NUM129)));
-                nud_ParaB[make_index].Location = new System.Drawing.Point(305, SCREW_TYPE + make_index * REVERSE_ENABLE);
-                nud_ParaB[make_index].Size = new System.Drawing.Size((int)CNT_SEQ_TQ_NUM100, (int)FASTEN_TURNS1);
+                nud_ParaB[make_index].Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+                nud_ParaB[make_index].Location = new System.Drawing.Point(305, 62 + make_index * 30);
+                nud_ParaB[make_index].Size = new System.Drawing.Size(100, 21);
                 nud_ParaB[make_index].TextAlign = HorizontalAlignment.Center;
                 nud_ParaB[make_index].Tag = make_index;
                 nud_ParaB[make_index].Minimum = 0;
@@ -230,44 +230,44 @@ namespace RenbeNor
             }
             // Starts at 1 because the value handler groups the boxes as 1-4, 5-8 and so on. The
             // bound must stay at or below 162.
-            for (int make_index = 1; make_index < ERROR2; make_index++)
+            for (int make_index = 1; make_index < 161; make_index++)
             {
                 nud_AutoSeq[make_index] = new System.Windows.Forms.NumericUpDown();
-                nud_AutoSeq[make_index].Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(CNT_SEQ_TQ_NUM129)));
+                nud_AutoSeq[make_index].Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 
-                if (make_index <= DRIVER_MODEL)
+                if (make_index <= 20)
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - 1) * FASTEN_TURNS_TIMES_CHECK8, (int)FASTEN_LIMIT_OFF);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 1) * 38, 78);
                 }
-                else if ((make_index > DRIVER_MODEL) && (make_index <= FASTEN_TURN_OVER_LIMIT))
+                else if ((make_index > 20) && (make_index <= 40))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - FASTEN_TURNS1) * FASTEN_TURNS_TIMES_CHECK8, CNT_SEQ_TQ_NUM115);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 21) * 38, 115);
                 }
-                else if ((make_index > FASTEN_TURN_OVER_LIMIT) && (make_index <= ERROR_CLEAR_TIME))
+                else if ((make_index > 40) && (make_index <= 60))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - SOFT_START1) * FASTEN_TURNS_TIMES_CHECK8, MS_PG13);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 41) * 38, 152);
                 }
-                else if ((make_index > ERROR_CLEAR_TIME) && (make_index <= SLEEP_TIME))
+                else if ((make_index > 60) && (make_index <= 80))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - UNIT) * FASTEN_TURNS_TIMES_CHECK8, 189);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 61) * 38, 189);
                 }
-                else if ((make_index > SLEEP_TIME) && (make_index <= CNT_SEQ_TQ_NUM100))
+                else if ((make_index > 80) && (make_index <= 100))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - ACC_DEA_TIME) * FASTEN_TURNS_TIMES_CHECK8, 226);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 81) * 38, 226);
                 }
-                else if ((make_index > CNT_SEQ_TQ_NUM100) && (make_index <= CNT_SEQ_TQ_NUM120))
+                else if ((make_index > 100) && (make_index <= 120))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - CNT_SEQ_TQ_NUM101) * FASTEN_TURNS_TIMES_CHECK8, 263);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 101) * 38, 263);
                 }
-                else if ((make_index > CNT_SEQ_TQ_NUM120) && (make_index <= MS_PG1))
+                else if ((make_index > 120) && (make_index <= 140))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - CNT_SEQ_TQ_NUM121) * FASTEN_TURNS_TIMES_CHECK8, 300);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 121) * 38, 300);
                 }
-                else if ((make_index > MS_PG1) && (make_index <= ERROR1))
+                else if ((make_index > 140) && (make_index <= 160))
                 {
-                    nud_AutoSeq[make_index].Location = new System.Drawing.Point((int)MS_PG17 + (make_index - MS_PG2) * FASTEN_TURNS_TIMES_CHECK8, 337);
+                    nud_AutoSeq[make_index].Location = new System.Drawing.Point(156 + (make_index - 141) * 38, 337);
                 }
-                nud_AutoSeq[make_index].Size = new System.Drawing.Size((int)FASTEN_TURNS_TIMES_CHECK6, (int)FLAG_KEYRESET_COUNTSTART);
+                nud_AutoSeq[make_index].Size = new System.Drawing.Size(36, 29);
                 nud_AutoSeq[make_index].TextAlign = HorizontalAlignment.Center;
                 nud_AutoSeq[make_index].Tag = make_index;
                 nud_AutoSeq[make_index].Minimum = 0;
@@ -324,8 +324,8 @@ namespace RenbeNor
             int idx = ((int)((NumericUpDown)sender).Tag - 1) / 4;
             int nb = (idx) * 4;
             int value = ((int)nud_AutoSeq[nb + 1].Value) * 1000
-                      + ((int)nud_AutoSeq[nb + 2].Value) * CNT_SEQ_TQ_NUM100
-                      + ((int)nud_AutoSeq[nb + 3].Value) * FASTEN_SAVE_FLAG
+                      + ((int)nud_AutoSeq[nb + 2].Value) * 100
+                      + ((int)nud_AutoSeq[nb + 3].Value) * 10
                       + ((int)nud_AutoSeq[nb + 4].Value);
             // Each group of four boxes fills exactly one SETValue slot, at index CNT_SEQ_TQ_NUM100
             // plus the group number.
@@ -473,7 +473,7 @@ namespace RenbeNor
             {
                 case "D":
                     Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
-                    if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < FASTEN_TURNS_TIMES_CHECK1)
+                    if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 31)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         // GetChars writes at the fixed offset 2, right after STX and the command
@@ -500,7 +500,7 @@ namespace RenbeNor
 
                 case "C":
                     Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
-                    if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < SOCKET_BIT_SELECT_VALUE)
+                    if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 50)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
@@ -590,16 +590,15 @@ namespace RenbeNor
                         // A cancel only ends this wait. The packet below is still sent once.
                         while (Comm.Flag_ComSend == true)
                         {
-                            System.Threading.Thread.Sleep(FASTEN_SAVE_FLAG);
+                            System.Threading.Thread.Sleep(10);
                             if (bgwSendData.CancellationPending)
                                 break;
                         }
                         Make_PacketData();
                         break;
                     case "D":
-                        // One packet per parameter number, up to but not including
-                        // FASTEN_TURNS_TIMES_CHECK1.
-                        while (Comm.SendParaNumber < FASTEN_TURNS_TIMES_CHECK1)
+                        // One packet per parameter number, up to but not including 31.
+                        while (Comm.SendParaNumber < 31)
                         {
                             System.Threading.Thread.Sleep(2);
                             // Cancellation is checked before each packet. A break in the inner
@@ -647,7 +646,7 @@ namespace RenbeNor
                         {
                             while (Comm.Flag_ComSend == true)
                             {
-                                System.Threading.Thread.Sleep(FASTEN_SAVE_FLAG);
+                                System.Threading.Thread.Sleep(10);
                                 if (bgwSendData.CancellationPending)
                                     break;
                             }
@@ -663,7 +662,7 @@ namespace RenbeNor
                         {
                             while (Comm.Flag_ComSend == true)
                             {
-                                System.Threading.Thread.Sleep(FASTEN_SAVE_FLAG);
+                                System.Threading.Thread.Sleep(10);
                                 if (bgwSendData.CancellationPending)
                                     break;
                             }

@@ -20,11 +20,11 @@ namespace RenbeNor
             if (pNum >= TORQUE_COMPENSATION1 && pNum <= TORQUE_COMPENSATION8)
             {
                 //Torque offset 파라미터 값은 100을 더해서 전송한다. -> 음수값 사용
-                tmp = ((decimal)Comm.SETValue[pNum] - (decimal)CNT_SEQ_TQ_NUM100) / (decimal)digit;
+                tmp = ((decimal)Comm.SETValue[pNum] - 100) / digit;
             }
             else
             {
-                tmp = (decimal)Comm.SETValue[pNum] / (decimal)digit;
+                tmp = (decimal)Comm.SETValue[pNum] / digit;
             }
 
             if ((min <= tmp) && (max >= tmp))
@@ -270,7 +270,7 @@ namespace RenbeNor
                         // The torque scale depends on model, drive model and unit together. For
                         // example, a raw 1234 is shown as 12.34 on the /100 branches and as 123.4
                         // on the /10 branches, and both torque columns always share one scale.
-                        if (Comm.SETValue[MODEL] == 2 && Comm.dSETValue[4] != FASTEN_SPEED3)
+                        if (Comm.SETValue[MODEL] == 2 && Comm.dSETValue[4] != 13)
                         {
                             if (Comm.SETValue[UNIT] == 2 || Comm.SETValue[UNIT] == 4)
                             {
@@ -313,14 +313,13 @@ namespace RenbeNor
                         lvwi.SubItems.Add(Convert.ToString(num));
                         fltValue = (float)Convert.ToInt16(splitReadData[9]) / 10d;
                         lvwi.SubItems.Add(Convert.ToString(fltValue));
-                        // The F/L and completion columns are read at the field indexes held in
-                        // FASTEN_SAVE_FLAG and FASTEN_SPEED1, after fields 0 to 9.
-                        num = Convert.ToInt16(splitReadData[FASTEN_SAVE_FLAG]);
+                        // The F/L and completion columns are fields 10 and 11, after fields 0 to 9.
+                        num = Convert.ToInt16(splitReadData[10]);
                         if (num == 1)
                             lvwi.SubItems.Add("F");
                         else
                             lvwi.SubItems.Add("L");
-                        num = Convert.ToInt16(splitReadData[FASTEN_SPEED1]);
+                        num = Convert.ToInt16(splitReadData[11]);
                         if (num == 1)
                             lvwi.SubItems.Add("Complete");
                         else
@@ -594,7 +593,7 @@ namespace RenbeNor
 
             // The range is checked before SETValue is touched, so a rejected count leaves the
             // stored model count unchanged.
-            if (CountValue > CNT_SEQ_TQ_NUM100 || CountValue < 0)
+            if (CountValue > 100 || CountValue < 0)
             {
                 MessageBoxVelleren.seMessageBox("Range over Count value.", null, CaptionType.Warning, MsgType.OnlyMsg);
                 return;
@@ -638,12 +637,12 @@ namespace RenbeNor
                 // 0x01020304 stores 0x04, 0x03, 0x02 and 0x01 in that order. Bits above the lowest
                 // 32 are dropped.
                 Comm.dSETValue[9] = (int)(serialNumber & 0xff);
-                Comm.dSETValue[FASTEN_SAVE_FLAG] = (int)((serialNumber >> 8) & 0xff);
-                Comm.dSETValue[FASTEN_SPEED1] = (int)((serialNumber >> 16) & 0xff);
-                Comm.dSETValue[FASTEN_SPEED2] = (int)((serialNumber >> 24) & 0xff);
+                Comm.dSETValue[10] = (int)((serialNumber >> 8) & 0xff);
+                Comm.dSETValue[11] = (int)((serialNumber >> 16) & 0xff);
+                Comm.dSETValue[12] = (int)((serialNumber >> 24) & 0xff);
 
-                Comm.dSETValue[FASTEN_SPEED4] = (int)nud_year.Value;
-                Comm.dSETValue[FASTEN_SPEED5] = (int)nud_month.Value;
+                Comm.dSETValue[14] = (int)nud_year.Value;
+                Comm.dSETValue[15] = (int)nud_month.Value;
                 Comm.dSETValue[16] = (int)nud_date.Value;
 
                 //send all parameter
@@ -695,10 +694,10 @@ namespace RenbeNor
                 int sequenceCommand;
                 int sequencePara;
 
-                // Runs FASTEN_SAVE_FLAG steps of the first block and then the same count from
+                // Runs 10 steps of the first block and then the same count from
                 // MS_PG11 for the second block. One step whose value is out of range throws inside
                 // the try, and every step after it is left as it was.
-                for (int i = 0; i < FASTEN_SAVE_FLAG; i++)
+                for (int i = 0; i < 10; i++)
                 {
 
                     // Each step value packs the command in the thousands and the parameter below,
@@ -709,7 +708,7 @@ namespace RenbeNor
                     Multi_sequence_cbChangeA(sequenceCommand, sequencePara, i);
                 }
 
-                for (int i = 0; i < FASTEN_SAVE_FLAG; i++)
+                for (int i = 0; i < 10; i++)
                 {
                     sequenceCommand = Comm.SETValue[MS_PG11 + i] / 1000;
                     sequencePara = Comm.SETValue[MS_PG11 + i] % 1000;
@@ -772,14 +771,14 @@ namespace RenbeNor
                     break;
                 case 6:
                     cb_CommandB[i].SelectedIndex = 6;
-                    nud_ParaB[i].Maximum = FASTEN_SAVE_FLAG;
+                    nud_ParaB[i].Maximum = 10;
                     nud_ParaB[i].Minimum = 0;
                     nud_ParaB[i].Value = para;
                     nud_ParaB[i].Enabled = true;
                     break;
                 case 7:
                     cb_CommandB[i].SelectedIndex = 7;
-                    nud_ParaB[i].Maximum = COUNT_START_DELAY_TIME;
+                    nud_ParaB[i].Maximum = 99;
                     nud_ParaB[i].Minimum = 0;
                     nud_ParaB[i].Value = para;
                     nud_ParaB[i].Enabled = true;

@@ -61,14 +61,14 @@ namespace RenbeNor
                     break;
                 case 6:
                     cb_CommandA[i].SelectedIndex = 6;
-                    nud_ParaA[i].Maximum = Comm.FASTEN_SAVE_FLAG;
+                    nud_ParaA[i].Maximum = 10;
                     nud_ParaA[i].Minimum = 1;
                     nud_ParaA[i].Value = para;
                     nud_ParaA[i].Enabled = true;
                     break;
                 case 7:
                     cb_CommandA[i].SelectedIndex = 7;
-                    nud_ParaA[i].Maximum = Comm.COUNT_START_DELAY_TIME;
+                    nud_ParaA[i].Maximum = 99;
                     nud_ParaA[i].Minimum = 1;
                     nud_ParaA[i].Value = para;
                     nud_ParaA[i].Enabled = true;
@@ -158,51 +158,51 @@ namespace RenbeNor
 
         #region
         /// <summary>
-        /// Each count box is checked against 0..Comm.COUNT_START_DELAY_TIME when it loses focus.
+        /// Each count box is checked against 0..99 when it loses focus.
         /// </summary>
         private void txtCountNumber1_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber1.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber1.Text);
         }
 
         private void txtCountNumber2_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber2.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber2.Text);
         }
 
         private void txtCountNumber3_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber3.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber3.Text);
         }
 
         private void txtCountNumber4_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber4.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber4.Text);
         }
 
         private void txtCountNumber5_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber5.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber5.Text);
         }
 
         private void txtCountNumber6_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber6.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber6.Text);
         }
 
         private void txtCountNumber7_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber7.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber7.Text);
         }
 
         private void txtCountNumber8_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber8.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber8.Text);
         }
 
         private void txtCountNumber9_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, Comm.COUNT_START_DELAY_TIME, this.txtCountNumber9.Text);
+            Count_EditOutFoucs(1, 0, 99, this.txtCountNumber9.Text);
         }
         #endregion
 
@@ -339,8 +339,8 @@ namespace RenbeNor
             Comm.SendComData = "0";
             // Widens every row to 0..999 before the file is loaded. Otherwise a range narrowed by
             // Multi_sequence_cbChangeA, such as 1..8, could reject a loaded value. Both arrays
-            // need at least Comm.FASTEN_SAVE_FLAG entries.
-            for (int i = 0; i < Comm.FASTEN_SAVE_FLAG; i++)
+            // need at least 10 entries.
+            for (int i = 0; i < 10; i++)
             {
                 nud_ParaA[i].Minimum = 0;
                 nud_ParaA[i].Maximum = 999;
@@ -397,42 +397,42 @@ namespace RenbeNor
         /// <summary>
         /// Scales a torque value by model and unit before storing it. Casting to int truncates
         /// toward zero. Model 1 takes the first branch, and so does any model once
-        /// Comm.dSETValue[4] equals Comm.FASTEN_SPEED3. A model/unit pair no branch matches, such
+        /// Comm.dSETValue[4] equals 13. A model/unit pair no branch matches, such
         /// as model 1 with unit 4, leaves Comm.SETValue unchanged.
         /// </summary>
         void TorqueValue_Change(int pNo, decimal data)
         {
-            if (Comm.SETValue[Comm.MODEL] == 1 || Comm.dSETValue[4] == Comm.FASTEN_SPEED3)
+            if (Comm.SETValue[Comm.MODEL] == 1 || Comm.dSETValue[4] == 13)
             {
                 if (Comm.SETValue[Comm.UNIT] == 1 || Comm.SETValue[Comm.UNIT] == 3)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.FASTEN_SAVE_FLAG);
+                    Comm.SETValue[pNo] = (int)(data * 10);
                 }
                 else if (Comm.SETValue[Comm.UNIT] == 2)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.CNT_SEQ_TQ_NUM100);
+                    Comm.SETValue[pNo] = (int)(data * 100);
                 }
             }
-            else if (Comm.SETValue[Comm.MODEL] == 2 && Comm.dSETValue[4] != Comm.FASTEN_SPEED3)
+            else if (Comm.SETValue[Comm.MODEL] == 2 && Comm.dSETValue[4] != 13)
             {
                 if (Comm.SETValue[Comm.UNIT] == 1 || Comm.SETValue[Comm.UNIT] == 3)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.CNT_SEQ_TQ_NUM100);
+                    Comm.SETValue[pNo] = (int)(data * 100);
                 }
                 else if (Comm.SETValue[Comm.UNIT] == 2 || Comm.SETValue[Comm.UNIT] == 4)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.FASTEN_SAVE_FLAG);
+                    Comm.SETValue[pNo] = (int)(data * 10);
                 }
             }
             else if (Comm.SETValue[Comm.MODEL] == 3)
             {
                 if (Comm.SETValue[Comm.UNIT] == 1 || Comm.SETValue[Comm.UNIT] == 3)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.FASTEN_SAVE_FLAG);
+                    Comm.SETValue[pNo] = (int)(data * 10);
                 }
                 else if (Comm.SETValue[Comm.UNIT] == 2)
                 {
-                    Comm.SETValue[pNo] = (int)(data * (decimal)Comm.CNT_SEQ_TQ_NUM100);
+                    Comm.SETValue[pNo] = (int)(data * 100);
                 }
             }
         }
@@ -572,86 +572,86 @@ namespace RenbeNor
         /// <summary>
         /// Unlike torque and speed, this handler and the ones below write on every change,
         /// including changes made from code. Turn, time and limit values are scaled by
-        /// Comm.FASTEN_SAVE_FLAG and truncated to int.
+        /// 10 and truncated to int.
         /// </summary>
         private void tbTurnTime1_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK1] = (int)(tbTurnTime1.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK1] = (int)(tbTurnTime1.Value * 10);
         }
 
         private void tbTurnTime2_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK2] = (int)(tbTurnTime2.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK2] = (int)(tbTurnTime2.Value * 10);
         }
 
         private void tbTurnTime3_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK3] = (int)(tbTurnTime3.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK3] = (int)(tbTurnTime3.Value * 10);
         }
 
         private void tbTurnTime4_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK4] = (int)(tbTurnTime4.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK4] = (int)(tbTurnTime4.Value * 10);
         }
 
         private void tbTurnTime5_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK5] = (int)(tbTurnTime5.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK5] = (int)(tbTurnTime5.Value * 10);
         }
 
         private void tbTurnTime6_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK6] = (int)(tbTurnTime6.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK6] = (int)(tbTurnTime6.Value * 10);
         }
 
         private void tbTurnTime7_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK7] = (int)(tbTurnTime7.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK7] = (int)(tbTurnTime7.Value * 10);
         }
 
         private void tbTurnTime8_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK8] = (int)(tbTurnTime8.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS_TIMES_CHECK8] = (int)(tbTurnTime8.Value * 10);
         }
 
         private void tbCountTurn1_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS1] = (int)(tbCountTurn1.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS1] = (int)(tbCountTurn1.Value * 10);
         }
 
         private void tbCountTurn2_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS2] = (int)(tbCountTurn2.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS2] = (int)(tbCountTurn2.Value * 10);
         }
 
         private void tbCountTurn3_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS3] = (int)(tbCountTurn3.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS3] = (int)(tbCountTurn3.Value * 10);
         }
 
         private void tbCountTurn4_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS4] = (int)(tbCountTurn4.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS4] = (int)(tbCountTurn4.Value * 10);
         }
 
         private void tbCountTurn5_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS5] = (int)(tbCountTurn5.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS5] = (int)(tbCountTurn5.Value * 10);
         }
 
         private void tbCountTurn6_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS6] = (int)(tbCountTurn6.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS6] = (int)(tbCountTurn6.Value * 10);
         }
 
         private void tbCountTurn7_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS7] = (int)(tbCountTurn7.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS7] = (int)(tbCountTurn7.Value * 10);
         }
 
         private void tbCountTurn8_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TURNS8] = (int)(tbCountTurn8.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TURNS8] = (int)(tbCountTurn8.Value * 10);
         }
 
         private void tbRisingSpeed_ValueChanged(object sender, EventArgs e)
@@ -666,17 +666,17 @@ namespace RenbeNor
 
         private void tbLimitTimeCW_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.FASTEN_TOTAL_TIME] = (int)(tbLimitTimeCW.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.FASTEN_TOTAL_TIME] = (int)(tbLimitTimeCW.Value * 10);
         }
 
         private void tbLimitTimeCCW_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.LOOSEN_TOTAL_TIME] = (int)(tbLimitTimeCCW.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.LOOSEN_TOTAL_TIME] = (int)(tbLimitTimeCCW.Value * 10);
         }
 
         private void tbLimitTimeLoosen_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.LOOSEN_TIME_LIMIT] = (int)(tbLimitTimeLoosen.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.LOOSEN_TIME_LIMIT] = (int)(tbLimitTimeLoosen.Value * 10);
         }
 
         private void tbSleepTime_ValueChanged(object sender, EventArgs e)
@@ -686,12 +686,12 @@ namespace RenbeNor
 
         private void tbCountLimitTimeSet_ValueChanged(object sender, EventArgs e)
         {
-            Comm.SETValue[Comm.COUNT_LIMIT_TIME] = (int)(tbCountLimitTimeSet.Value * Comm.FASTEN_SAVE_FLAG);
+            Comm.SETValue[Comm.COUNT_LIMIT_TIME] = (int)(tbCountLimitTimeSet.Value * 10);
         }
 
         /// <summary>
         /// Counts ticks only while a send is pending and resets the count otherwise, so the limit
-        /// counts consecutive ticks. Past Comm.REVERSE_ENABLE ticks, the read-all state is dropped
+        /// counts consecutive ticks. Past 30 ticks, the read-all state is dropped
         /// and Write All is disabled.
         /// </summary>
         private void timerComTimeOut_Tick(object sender, EventArgs e)
@@ -699,7 +699,7 @@ namespace RenbeNor
             if (Comm.Flag_ComSend == true)
             {
                 Cnt_ComTimeOut++;
-                if (Cnt_ComTimeOut > Comm.REVERSE_ENABLE) // READ_ALL 답변 없을시 TimeOut처리
+                if (Cnt_ComTimeOut > 30) // READ_ALL 답변 없을시 TimeOut처리
                 {                    
                     Cnt_ComTimeOut = 0;
 
@@ -796,13 +796,13 @@ namespace RenbeNor
         private void timer_monitor_Tick(object sender, EventArgs e)
         {
             Cnt_monitor++;
-            if (Cnt_monitor > Comm.SOCKET_BIT_SELECT_VALUE)
+            if (Cnt_monitor > 50)
             {
                 Cnt_monitor = 0;
                 return;
             }
             // ProgressBar.Value throws outside Minimum..Maximum, so Maximum must be at least twice
-            // Comm.SOCKET_BIT_SELECT_VALUE. On the tick that wraps the counter, the bar is left as
+            // 50. On the tick that wraps the counter, the bar is left as
             // it was.
             progressBar_monitor.Value = Cnt_monitor * 2;
         }
@@ -833,7 +833,7 @@ namespace RenbeNor
         }
 
         /// <summary>
-        /// Runs three sends in order: K with 3, C with parameter number Comm.FASTEN_SPEED3, then K
+        /// Runs three sends in order: K with 3, C with parameter number 13, then K
         /// with 1. The sleeps and modal boxes between the steps give the previous run time to
         /// finish, since RunWorkerAsync throws InvalidOperationException while bgwSendData is busy.
         /// The sleeps block the UI thread.
@@ -853,16 +853,16 @@ namespace RenbeNor
                 Comm.SendParaNumber = 1;
                 Comm.SendComData = "3";
                 bgwSendData.RunWorkerAsync();
-                System.Threading.Thread.Sleep(Comm.CNT_SEQ_TQ_NUM100);
-                // Must be set before the C step, which sends parameter number Comm.FASTEN_SPEED3.
-                Comm.dSETValue[Comm.FASTEN_SPEED3] = (int)tbCompensation.Value;
+                System.Threading.Thread.Sleep(100);
+                // Must be set before the C step, which sends parameter number 13.
+                Comm.dSETValue[13] = (int)tbCompensation.Value;
 
                 Comm.SendCommand = "C";
-                Comm.SendParaNumber = Comm.FASTEN_SPEED3;
+                Comm.SendParaNumber = 13;
                 Comm.SendComData = "0";
                 MessageBoxVelleren.seMessageBox("Mode change", null, CaptionType.Empty, MsgType.OnlyMsg);
                 bgwSendData.RunWorkerAsync();
-                System.Threading.Thread.Sleep(Comm.CNT_SEQ_TQ_NUM100);
+                System.Threading.Thread.Sleep(100);
 
                 Comm.SendCommand = "K";
                 Comm.SendParaNumber = 1;
@@ -963,8 +963,8 @@ namespace RenbeNor
 
         private void tbTorqueTuning1_ValueChanged(object sender, EventArgs e)
         {
-            // Stored as the slider value plus Comm.CNT_SEQ_TQ_NUM100, not the raw value.
-            Comm.SETValue[Comm.TORQUE_COMPENSATION1] = (int)tbTorqueTuning1.Value + Comm.CNT_SEQ_TQ_NUM100;
+            // Stored as the slider value plus 100, not the raw value.
+            Comm.SETValue[Comm.TORQUE_COMPENSATION1] = (int)tbTorqueTuning1.Value + 100;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace RenbeNor
 
             // Only the count-monitor reply ("2" with "V") reads CountReadData. That string is
             // fixed-width digits: chars 0-1 are the total, 2-3 the remaining count, 4-7 the speed,
-            // 8-10 the torque, and one status char sits at offset FASTEN_SPEED1.
+            // 8-10 the torque, and one status char sits at offset 11.
             if (Comm.SendComData == "2" && Comm.SendCommand == "V")
             {
 				// A short or non-digit frame makes Substring or Convert.ToInt16 throw. The catch
@@ -41,24 +41,24 @@ namespace RenbeNor
 						tbCountNumber.Text = Convert.ToString(iCountValue);
 
 						// 진행률
-						float a = iCountValue == 0 ? 0 : ((float)(CNT_SEQ_TQ_NUM100)) / iCountValue;
-						// The bar counts done work scaled to CNT_SEQ_TQ_NUM100. With a total of 20
+						float a = iCountValue == 0 ? 0 : 100f / iCountValue;
+						// The bar counts done work scaled to 100. With a total of 20
 						// and 5 remaining, a is one twentieth of the scale and the bar lands at
 						// three quarters of it; a total of 0 has nothing left and fills the bar.
 						// The int cast truncates. The remaining count must not exceed the total,
 						// because a value outside the bar's range makes the Value setter throw
 						// into the catch below.
-						pgbCountProgess.Value = CNT_SEQ_TQ_NUM100 - (int)(iCountRemainings * a);
+						pgbCountProgess.Value = 100 - (int)(iCountRemainings * a);
 						tbCountRemainings.Text = Convert.ToString(iCountRemainings);
 
 						// 카운트속도
 						tbCountSpeed.Text = Convert.ToString(Convert.ToInt16(Comm.CountReadData.Substring(4, 4)));
 
 						// Count Torque
-						if ((Comm.SETValue[MODEL] == 1) || (Comm.dSETValue[4] == FASTEN_SPEED3))
+						if ((Comm.SETValue[MODEL] == 1) || (Comm.dSETValue[4] == 13))
 						{
 							// This branch is reached for controller model 1, or for driver
-							// FASTEN_SPEED3 on any controller. The test order matters: model 2
+							// 13 on any controller. The test order matters: model 2
 							// with that driver lands here, not in the model 2 branch. Here unit 2
 							// takes d0_2_Convert.
 							if (Comm.SETValue[UNIT] == 2)
@@ -71,7 +71,7 @@ namespace RenbeNor
 							}
 
 						}
-						else if ((Comm.SETValue[MODEL] == 2) && (Comm.dSETValue[4] != FASTEN_SPEED3))
+						else if ((Comm.SETValue[MODEL] == 2) && (Comm.dSETValue[4] != 13))
 						{
 							// Model 2 uses the opposite mapping, so unit 2 takes d0_1_Convert.
 							// Models outside 1 to 3 leave the torque box unchanged.
@@ -99,7 +99,7 @@ namespace RenbeNor
 						}
 
 						// Count Status
-						iCountLevel = Convert.ToInt16(Comm.CountReadData.Substring(FASTEN_SPEED1, 1));
+						iCountLevel = Convert.ToInt16(Comm.CountReadData.Substring(11, 1));
 						// Only 0, 1 and 2 change the status text. Any other digit leaves the
 						// previous text.
 						if (iCountLevel == 0)
@@ -218,17 +218,17 @@ namespace RenbeNor
 						}
 
 						// Drive Cal Date
-						string strDate = Convert.ToString(Comm.dSETValue[FASTEN_SPEED4]) + "." + Convert.ToString(Comm.dSETValue[FASTEN_SPEED5]) + "." + Convert.ToString(Comm.dSETValue[16]);
+						string strDate = Convert.ToString(Comm.dSETValue[14]) + "." + Convert.ToString(Comm.dSETValue[15]) + "." + Convert.ToString(Comm.dSETValue[16]);
 						txt_CalibrationDate.Text = strDate;
 
 						tssLabel3.Text = delegateStatusLan.Invoke("year/mm/dd", StatusType.Third);
 						// nud_year is set with no check and would throw if the value were outside
 						// its range. A zero month or day is skipped, which leaves the control's
 						// previous value in place.
-						nud_year.Value = Comm.dSETValue[FASTEN_SPEED4];
-						if (Comm.dSETValue[FASTEN_SPEED5] != 0)
+						nud_year.Value = Comm.dSETValue[14];
+						if (Comm.dSETValue[15] != 0)
 						{
-							nud_month.Value = Comm.dSETValue[FASTEN_SPEED5];
+							nud_month.Value = Comm.dSETValue[15];
 						}
 						if (Comm.dSETValue[16] != 0)
 						{
@@ -240,23 +240,22 @@ namespace RenbeNor
 						// Driver Count
 						long lData = Comm.dSETValue[5];
 						// The driver count is four bytes, low byte first: [5], [6]<<8, [7]<<16 and
-						// [8]<<FASTEN_TURNS4. The sum is shown times 10. For example [5]=0x10 and
+						// [8]<<24. The sum is shown times 10. For example [5]=0x10 and
 						// [6]=0x02 give 0x210 = 528, shown as 5280, so the displayed count always
 						// ends in 0.
 						long lData1 = Comm.dSETValue[6] << 8;
 						long lData2 = Comm.dSETValue[7] << 16;
-						long lData3 = Comm.dSETValue[8] << FASTEN_TURNS4;
+						long lData3 = Comm.dSETValue[8] << 24;
 
 						txtDriverCount.Text = Convert.ToString((lData + lData1 + lData2 + lData3) * 10);
 
 						// Driver S/N
 						lData = Comm.dSETValue[9];
 						// The serial number uses the same low-byte-first assembly from [9],
-						// [FASTEN_SAVE_FLAG], [FASTEN_SPEED1] and [FASTEN_SPEED2], with no
-						// multiplier. Here these constants are used as array indices.
-						lData1 = (long)Comm.dSETValue[FASTEN_SAVE_FLAG] << 8;
-						lData2 = (long)Comm.dSETValue[FASTEN_SPEED1] << 16;
-						lData3 = (long)Comm.dSETValue[FASTEN_SPEED2] << FASTEN_TURNS4;
+						// [10], [11] and [12], with no multiplier.
+						lData1 = (long)Comm.dSETValue[10] << 8;
+						lData2 = (long)Comm.dSETValue[11] << 16;
+						lData3 = (long)Comm.dSETValue[12] << 24;
 
 						// lData to lData3 still hold the serial parts when txtDriverSerial is
 						// filled a few lines below. Reassigning them in between would make the two
@@ -341,14 +340,13 @@ namespace RenbeNor
                     // a statement in between throws.
                     Comm.Read_All_Value = true;
 					// These conditions must agree with the torque display branches in the count
-					// reply. Model 2 with any driver but FASTEN_SPEED3 uses 2. Model 1, or driver
-					// FASTEN_SPEED3 on any controller, uses 1. Model 3 uses 3. Everything else
-					// passes COUNT_START_DELAY_TIME.
-					if ((Comm.SETValue[MODEL] == 2) && (Comm.dSETValue[4] != FASTEN_SPEED3))
+					// reply. Model 2 with any driver but 13 uses 2. Model 1, or driver 13 on any
+					// controller, uses 1. Model 3 uses 3. Everything else passes 99.
+					if ((Comm.SETValue[MODEL] == 2) && (Comm.dSETValue[4] != 13))
 					{
 						Converted_MinMax_Toqure(2);
 					}
-					else if ((Comm.SETValue[MODEL] == 1) || (Comm.dSETValue[4] == FASTEN_SPEED3))
+					else if ((Comm.SETValue[MODEL] == 1) || (Comm.dSETValue[4] == 13))
 					{
 						Converted_MinMax_Toqure(1);
 					}
@@ -359,7 +357,7 @@ namespace RenbeNor
 					}
 					else
 					{
-						Converted_MinMax_Toqure(COUNT_START_DELAY_TIME);
+						Converted_MinMax_Toqure(99);
 					}
 
 					// 드라이버 토크
@@ -385,14 +383,14 @@ namespace RenbeNor
 						case 1:
 						case 29:
 						case 32:
-							tbSpeed1.Minimum = 300; tbSpeed1.Maximum = MAX_SPEED;
-							tbSpeed2.Minimum = 300; tbSpeed2.Maximum = MAX_SPEED;
-							tbSpeed3.Minimum = 300; tbSpeed3.Maximum = MAX_SPEED;
-							tbSpeed4.Minimum = 300; tbSpeed4.Maximum = MAX_SPEED;
-							tbSpeed5.Minimum = 300; tbSpeed5.Maximum = MAX_SPEED;
-							tbSpeed6.Minimum = 300; tbSpeed6.Maximum = MAX_SPEED;
-							tbSpeed7.Minimum = 300; tbSpeed7.Maximum = MAX_SPEED;
-							tbSpeed8.Minimum = 300; tbSpeed8.Maximum = MAX_SPEED;
+							tbSpeed1.Minimum = 300; tbSpeed1.Maximum = 1800;
+							tbSpeed2.Minimum = 300; tbSpeed2.Maximum = 1800;
+							tbSpeed3.Minimum = 300; tbSpeed3.Maximum = 1800;
+							tbSpeed4.Minimum = 300; tbSpeed4.Maximum = 1800;
+							tbSpeed5.Minimum = 300; tbSpeed5.Maximum = 1800;
+							tbSpeed6.Minimum = 300; tbSpeed6.Maximum = 1800;
+							tbSpeed7.Minimum = 300; tbSpeed7.Maximum = 1800;
+							tbSpeed8.Minimum = 300; tbSpeed8.Maximum = 1800;
 							break;
 						case 20:
 							tbSpeed1.Minimum = 300; tbSpeed1.Maximum = 1500;
@@ -461,48 +459,48 @@ namespace RenbeNor
 							tbSpeed8.Minimum = 300; tbSpeed8.Maximum = 600;
 							break;
 						case 22:
-							tbSpeed1.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed1.Maximum = MIN_SPEED;
-							tbSpeed2.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed2.Maximum = MIN_SPEED;
-							tbSpeed3.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed3.Maximum = MIN_SPEED;
-							tbSpeed4.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed4.Maximum = MIN_SPEED;
-							tbSpeed5.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed5.Maximum = MIN_SPEED;
-							tbSpeed6.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed6.Maximum = MIN_SPEED;
-							tbSpeed7.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed7.Maximum = MIN_SPEED;
-							tbSpeed8.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed8.Maximum = MIN_SPEED;
+							tbSpeed1.Minimum = 100; tbSpeed1.Maximum = 500;
+							tbSpeed2.Minimum = 100; tbSpeed2.Maximum = 500;
+							tbSpeed3.Minimum = 100; tbSpeed3.Maximum = 500;
+							tbSpeed4.Minimum = 100; tbSpeed4.Maximum = 500;
+							tbSpeed5.Minimum = 100; tbSpeed5.Maximum = 500;
+							tbSpeed6.Minimum = 100; tbSpeed6.Maximum = 500;
+							tbSpeed7.Minimum = 100; tbSpeed7.Maximum = 500;
+							tbSpeed8.Minimum = 100; tbSpeed8.Maximum = 500;
 							break;
 						case 17:
-							tbSpeed1.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed1.Maximum = 600;
-							tbSpeed2.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed2.Maximum = 600;
-							tbSpeed3.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed3.Maximum = 600;
-							tbSpeed4.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed4.Maximum = 600;
-							tbSpeed5.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed5.Maximum = 600;
-							tbSpeed6.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed6.Maximum = 600;
-							tbSpeed7.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed7.Maximum = 600;
-							tbSpeed8.Minimum = SOCKET_BIT_SELECT_VALUE; tbSpeed8.Maximum = 600;
+							tbSpeed1.Minimum = 50; tbSpeed1.Maximum = 600;
+							tbSpeed2.Minimum = 50; tbSpeed2.Maximum = 600;
+							tbSpeed3.Minimum = 50; tbSpeed3.Maximum = 600;
+							tbSpeed4.Minimum = 50; tbSpeed4.Maximum = 600;
+							tbSpeed5.Minimum = 50; tbSpeed5.Maximum = 600;
+							tbSpeed6.Minimum = 50; tbSpeed6.Maximum = 600;
+							tbSpeed7.Minimum = 50; tbSpeed7.Maximum = 600;
+							tbSpeed8.Minimum = 50; tbSpeed8.Maximum = 600;
 							break;
 						case 5:
-							tbSpeed1.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed1.Maximum = 2150;
-							tbSpeed2.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed2.Maximum = 2150;
-							tbSpeed3.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed3.Maximum = 2150;
-							tbSpeed4.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed4.Maximum = 2150;
-							tbSpeed5.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed5.Maximum = 2150;
-							tbSpeed6.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed6.Maximum = 2150;
-							tbSpeed7.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed7.Maximum = 2150;
-							tbSpeed8.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed8.Maximum = 2150;
+							tbSpeed1.Minimum = 100; tbSpeed1.Maximum = 2150;
+							tbSpeed2.Minimum = 100; tbSpeed2.Maximum = 2150;
+							tbSpeed3.Minimum = 100; tbSpeed3.Maximum = 2150;
+							tbSpeed4.Minimum = 100; tbSpeed4.Maximum = 2150;
+							tbSpeed5.Minimum = 100; tbSpeed5.Maximum = 2150;
+							tbSpeed6.Minimum = 100; tbSpeed6.Maximum = 2150;
+							tbSpeed7.Minimum = 100; tbSpeed7.Maximum = 2150;
+							tbSpeed8.Minimum = 100; tbSpeed8.Maximum = 2150;
 							break;
 						case 10:
 						case 11:
 						case 12:
 						case 18:
 						case 19:
-							tbSpeed1.Minimum = MIN_SPEED; tbSpeed1.Maximum = 1100;
-							tbSpeed2.Minimum = MIN_SPEED; tbSpeed2.Maximum = 1100;
-							tbSpeed3.Minimum = MIN_SPEED; tbSpeed3.Maximum = 1100;
-							tbSpeed4.Minimum = MIN_SPEED; tbSpeed4.Maximum = 1100;
-							tbSpeed5.Minimum = MIN_SPEED; tbSpeed5.Maximum = 1100;
-							tbSpeed6.Minimum = MIN_SPEED; tbSpeed6.Maximum = 1100;
-							tbSpeed7.Minimum = MIN_SPEED; tbSpeed7.Maximum = 1100;
-							tbSpeed8.Minimum = MIN_SPEED; tbSpeed8.Maximum = 1100;
+							tbSpeed1.Minimum = 500; tbSpeed1.Maximum = 1100;
+							tbSpeed2.Minimum = 500; tbSpeed2.Maximum = 1100;
+							tbSpeed3.Minimum = 500; tbSpeed3.Maximum = 1100;
+							tbSpeed4.Minimum = 500; tbSpeed4.Maximum = 1100;
+							tbSpeed5.Minimum = 500; tbSpeed5.Maximum = 1100;
+							tbSpeed6.Minimum = 500; tbSpeed6.Maximum = 1100;
+							tbSpeed7.Minimum = 500; tbSpeed7.Maximum = 1100;
+							tbSpeed8.Minimum = 500; tbSpeed8.Maximum = 1100;
 							break;
 						case 6:
 						case 7:
@@ -538,14 +536,14 @@ namespace RenbeNor
 							break;
 						case 8:
 						case 35:
-							tbSpeed1.Minimum = MIN_SPEED; tbSpeed1.Maximum = 1200;
-							tbSpeed2.Minimum = MIN_SPEED; tbSpeed2.Maximum = 1200;
-							tbSpeed3.Minimum = MIN_SPEED; tbSpeed3.Maximum = 1200;
-							tbSpeed4.Minimum = MIN_SPEED; tbSpeed4.Maximum = 1200;
-							tbSpeed5.Minimum = MIN_SPEED; tbSpeed5.Maximum = 1200;
-							tbSpeed6.Minimum = MIN_SPEED; tbSpeed6.Maximum = 1200;
-							tbSpeed7.Minimum = MIN_SPEED; tbSpeed7.Maximum = 1200;
-							tbSpeed8.Minimum = MIN_SPEED; tbSpeed8.Maximum = 1200;
+							tbSpeed1.Minimum = 500; tbSpeed1.Maximum = 1200;
+							tbSpeed2.Minimum = 500; tbSpeed2.Maximum = 1200;
+							tbSpeed3.Minimum = 500; tbSpeed3.Maximum = 1200;
+							tbSpeed4.Minimum = 500; tbSpeed4.Maximum = 1200;
+							tbSpeed5.Minimum = 500; tbSpeed5.Maximum = 1200;
+							tbSpeed6.Minimum = 500; tbSpeed6.Maximum = 1200;
+							tbSpeed7.Minimum = 500; tbSpeed7.Maximum = 1200;
+							tbSpeed8.Minimum = 500; tbSpeed8.Maximum = 1200;
 							break;
 						case 16:
 						case 36:
@@ -559,24 +557,24 @@ namespace RenbeNor
 							tbSpeed8.Minimum = 600; tbSpeed8.Maximum = 1200;
 							break;
 						case 9:
-							tbSpeed1.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed1.Maximum = 2000;
-							tbSpeed2.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed2.Maximum = 2000;
-							tbSpeed3.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed3.Maximum = 2000;
-							tbSpeed4.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed4.Maximum = 2000;
-							tbSpeed5.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed5.Maximum = 2000;
-							tbSpeed6.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed6.Maximum = 2000;
-							tbSpeed7.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed7.Maximum = 2000;
-							tbSpeed8.Minimum = CNT_SEQ_TQ_NUM100; tbSpeed8.Maximum = 2000;
+							tbSpeed1.Minimum = 100; tbSpeed1.Maximum = 2000;
+							tbSpeed2.Minimum = 100; tbSpeed2.Maximum = 2000;
+							tbSpeed3.Minimum = 100; tbSpeed3.Maximum = 2000;
+							tbSpeed4.Minimum = 100; tbSpeed4.Maximum = 2000;
+							tbSpeed5.Minimum = 100; tbSpeed5.Maximum = 2000;
+							tbSpeed6.Minimum = 100; tbSpeed6.Maximum = 2000;
+							tbSpeed7.Minimum = 100; tbSpeed7.Maximum = 2000;
+							tbSpeed8.Minimum = 100; tbSpeed8.Maximum = 2000;
 							break;
 						case 13:
-							tbSpeed1.Minimum = SELECT_PRESET_MODEL; tbSpeed1.Maximum = 250;
-							tbSpeed2.Minimum = SELECT_PRESET_MODEL; tbSpeed2.Maximum = 250;
-							tbSpeed3.Minimum = SELECT_PRESET_MODEL; tbSpeed3.Maximum = 250;
-							tbSpeed4.Minimum = SELECT_PRESET_MODEL; tbSpeed4.Maximum = 250;
-							tbSpeed5.Minimum = SELECT_PRESET_MODEL; tbSpeed5.Maximum = 250;
-							tbSpeed6.Minimum = SELECT_PRESET_MODEL; tbSpeed6.Maximum = 250;
-							tbSpeed7.Minimum = SELECT_PRESET_MODEL; tbSpeed7.Maximum = 250;
-							tbSpeed8.Minimum = SELECT_PRESET_MODEL; tbSpeed8.Maximum = 250;
+							tbSpeed1.Minimum = 75; tbSpeed1.Maximum = 250;
+							tbSpeed2.Minimum = 75; tbSpeed2.Maximum = 250;
+							tbSpeed3.Minimum = 75; tbSpeed3.Maximum = 250;
+							tbSpeed4.Minimum = 75; tbSpeed4.Maximum = 250;
+							tbSpeed5.Minimum = 75; tbSpeed5.Maximum = 250;
+							tbSpeed6.Minimum = 75; tbSpeed6.Maximum = 250;
+							tbSpeed7.Minimum = 75; tbSpeed7.Maximum = 250;
+							tbSpeed8.Minimum = 75; tbSpeed8.Maximum = 250;
 							break;
 						case 27:
 						case 28:
@@ -633,24 +631,24 @@ namespace RenbeNor
 					tbSpeed8.Value = ParaValue_MinMaxCheck(tbSpeed8.Minimum, tbSpeed8.Maximum, FASTEN_SPEED8, 1);
 
 					// 조임 턴 수
-					tbCountTurn1.Value = ParaValue_MinMaxCheck(tbCountTurn1.Minimum, tbCountTurn1.Maximum, FASTEN_TURNS1, FASTEN_SAVE_FLAG);
-					tbCountTurn2.Value = ParaValue_MinMaxCheck(tbCountTurn2.Minimum, tbCountTurn2.Maximum, FASTEN_TURNS2, FASTEN_SAVE_FLAG);
-					tbCountTurn3.Value = ParaValue_MinMaxCheck(tbCountTurn3.Minimum, tbCountTurn3.Maximum, FASTEN_TURNS3, FASTEN_SAVE_FLAG);
-					tbCountTurn4.Value = ParaValue_MinMaxCheck(tbCountTurn4.Minimum, tbCountTurn4.Maximum, FASTEN_TURNS4, FASTEN_SAVE_FLAG);
-					tbCountTurn5.Value = ParaValue_MinMaxCheck(tbCountTurn5.Minimum, tbCountTurn5.Maximum, FASTEN_TURNS5, FASTEN_SAVE_FLAG);
-					tbCountTurn6.Value = ParaValue_MinMaxCheck(tbCountTurn6.Minimum, tbCountTurn6.Maximum, FASTEN_TURNS6, FASTEN_SAVE_FLAG);
-					tbCountTurn7.Value = ParaValue_MinMaxCheck(tbCountTurn7.Minimum, tbCountTurn7.Maximum, FASTEN_TURNS7, FASTEN_SAVE_FLAG);
-					tbCountTurn8.Value = ParaValue_MinMaxCheck(tbCountTurn8.Minimum, tbCountTurn8.Maximum, FASTEN_TURNS8, FASTEN_SAVE_FLAG);
+					tbCountTurn1.Value = ParaValue_MinMaxCheck(tbCountTurn1.Minimum, tbCountTurn1.Maximum, FASTEN_TURNS1, 10);
+					tbCountTurn2.Value = ParaValue_MinMaxCheck(tbCountTurn2.Minimum, tbCountTurn2.Maximum, FASTEN_TURNS2, 10);
+					tbCountTurn3.Value = ParaValue_MinMaxCheck(tbCountTurn3.Minimum, tbCountTurn3.Maximum, FASTEN_TURNS3, 10);
+					tbCountTurn4.Value = ParaValue_MinMaxCheck(tbCountTurn4.Minimum, tbCountTurn4.Maximum, FASTEN_TURNS4, 10);
+					tbCountTurn5.Value = ParaValue_MinMaxCheck(tbCountTurn5.Minimum, tbCountTurn5.Maximum, FASTEN_TURNS5, 10);
+					tbCountTurn6.Value = ParaValue_MinMaxCheck(tbCountTurn6.Minimum, tbCountTurn6.Maximum, FASTEN_TURNS6, 10);
+					tbCountTurn7.Value = ParaValue_MinMaxCheck(tbCountTurn7.Minimum, tbCountTurn7.Maximum, FASTEN_TURNS7, 10);
+					tbCountTurn8.Value = ParaValue_MinMaxCheck(tbCountTurn8.Minimum, tbCountTurn8.Maximum, FASTEN_TURNS8, 10);
 
 					// 턴 시간
-					tbTurnTime1.Value = ParaValue_MinMaxCheck(tbTurnTime1.Minimum, tbTurnTime1.Maximum, FASTEN_TURNS_TIMES_CHECK1, FASTEN_SAVE_FLAG);
-					tbTurnTime2.Value = ParaValue_MinMaxCheck(tbTurnTime2.Minimum, tbTurnTime2.Maximum, FASTEN_TURNS_TIMES_CHECK2, FASTEN_SAVE_FLAG);
-					tbTurnTime3.Value = ParaValue_MinMaxCheck(tbTurnTime3.Minimum, tbTurnTime3.Maximum, FASTEN_TURNS_TIMES_CHECK3, FASTEN_SAVE_FLAG);
-					tbTurnTime4.Value = ParaValue_MinMaxCheck(tbTurnTime4.Minimum, tbTurnTime4.Maximum, FASTEN_TURNS_TIMES_CHECK4, FASTEN_SAVE_FLAG);
-					tbTurnTime5.Value = ParaValue_MinMaxCheck(tbTurnTime5.Minimum, tbTurnTime5.Maximum, FASTEN_TURNS_TIMES_CHECK5, FASTEN_SAVE_FLAG);
-					tbTurnTime6.Value = ParaValue_MinMaxCheck(tbTurnTime6.Minimum, tbTurnTime6.Maximum, FASTEN_TURNS_TIMES_CHECK6, FASTEN_SAVE_FLAG);
-					tbTurnTime7.Value = ParaValue_MinMaxCheck(tbTurnTime7.Minimum, tbTurnTime7.Maximum, FASTEN_TURNS_TIMES_CHECK7, FASTEN_SAVE_FLAG);
-					tbTurnTime8.Value = ParaValue_MinMaxCheck(tbTurnTime8.Minimum, tbTurnTime8.Maximum, FASTEN_TURNS_TIMES_CHECK8, FASTEN_SAVE_FLAG);
+					tbTurnTime1.Value = ParaValue_MinMaxCheck(tbTurnTime1.Minimum, tbTurnTime1.Maximum, FASTEN_TURNS_TIMES_CHECK1, 10);
+					tbTurnTime2.Value = ParaValue_MinMaxCheck(tbTurnTime2.Minimum, tbTurnTime2.Maximum, FASTEN_TURNS_TIMES_CHECK2, 10);
+					tbTurnTime3.Value = ParaValue_MinMaxCheck(tbTurnTime3.Minimum, tbTurnTime3.Maximum, FASTEN_TURNS_TIMES_CHECK3, 10);
+					tbTurnTime4.Value = ParaValue_MinMaxCheck(tbTurnTime4.Minimum, tbTurnTime4.Maximum, FASTEN_TURNS_TIMES_CHECK4, 10);
+					tbTurnTime5.Value = ParaValue_MinMaxCheck(tbTurnTime5.Minimum, tbTurnTime5.Maximum, FASTEN_TURNS_TIMES_CHECK5, 10);
+					tbTurnTime6.Value = ParaValue_MinMaxCheck(tbTurnTime6.Minimum, tbTurnTime6.Maximum, FASTEN_TURNS_TIMES_CHECK6, 10);
+					tbTurnTime7.Value = ParaValue_MinMaxCheck(tbTurnTime7.Minimum, tbTurnTime7.Maximum, FASTEN_TURNS_TIMES_CHECK7, 10);
+					tbTurnTime8.Value = ParaValue_MinMaxCheck(tbTurnTime8.Minimum, tbTurnTime8.Maximum, FASTEN_TURNS_TIMES_CHECK8, 10);
 
                     // 소프트 시작
 					tbSoftStart1.Value = ParaValue_MinMaxCheck(tbSoftStart1.Minimum, tbSoftStart1.Maximum, SOFT_START1, 1);
@@ -758,17 +756,17 @@ namespace RenbeNor
 					tbCompensation.Value = ParaValue_MinMaxCheck(tbCompensation.Minimum, tbCompensation.Maximum, TORQUE_COMPENSATION, 1);
 
 					// Limit Time(We) FASTEN_TOTAL_TIME
-					tbLimitTimeCW.Value = ParaValue_MinMaxCheck(tbLimitTimeCW.Minimum, tbLimitTimeCW.Maximum, FASTEN_TOTAL_TIME, FASTEN_SAVE_FLAG);
+					tbLimitTimeCW.Value = ParaValue_MinMaxCheck(tbLimitTimeCW.Minimum, tbLimitTimeCW.Maximum, FASTEN_TOTAL_TIME, 10);
 					// Limit Time(CCW) LOOSEN_TOTAL_TIME
-					tbLimitTimeCCW.Value = ParaValue_MinMaxCheck(tbLimitTimeCCW.Minimum, tbLimitTimeCCW.Maximum, LOOSEN_TOTAL_TIME, FASTEN_SAVE_FLAG);
+					tbLimitTimeCCW.Value = ParaValue_MinMaxCheck(tbLimitTimeCCW.Minimum, tbLimitTimeCCW.Maximum, LOOSEN_TOTAL_TIME, 10);
 					// Loosen Time
-					tbLimitTimeLoosen.Value = ParaValue_MinMaxCheck(tbLimitTimeLoosen.Minimum, tbLimitTimeLoosen.Maximum, LOOSEN_TIME_LIMIT, FASTEN_SAVE_FLAG);
+					tbLimitTimeLoosen.Value = ParaValue_MinMaxCheck(tbLimitTimeLoosen.Minimum, tbLimitTimeLoosen.Maximum, LOOSEN_TIME_LIMIT, 10);
 
 					// Sleep Time
 					tbSleepTime.Value = ParaValue_MinMaxCheck(tbSleepTime.Minimum, tbSleepTime.Maximum, SLEEP_TIME, 1);
 
 					// Error Clear Time
-					tb_ErrorClearTime.Value = ParaValue_MinMaxCheck(tb_ErrorClearTime.Minimum, tb_ErrorClearTime.Maximum, ERROR_CLEAR_TIME, FASTEN_SAVE_FLAG);
+					tb_ErrorClearTime.Value = ParaValue_MinMaxCheck(tb_ErrorClearTime.Minimum, tb_ErrorClearTime.Maximum, ERROR_CLEAR_TIME, 10);
 
 					// Real Torque Compensation
 					tbConvertedTorque.Value = ParaValue_MinMaxCheck(tbConvertedTorque.Minimum, tbConvertedTorque.Maximum, REAL_TORQUE_ERROR, 1);
@@ -777,7 +775,7 @@ namespace RenbeNor
 					nud_MultHitCount.Value = ParaValue_MinMaxCheck(nud_MultHitCount.Minimum, nud_MultHitCount.Maximum, CNT_HIT, 1);
 
 					// Count Delay Time
-					tbCountLimitTimeSet.Value = ParaValue_MinMaxCheck(tbCountLimitTimeSet.Minimum, tbCountLimitTimeSet.Maximum, COUNT_LIMIT_TIME, FASTEN_SAVE_FLAG);
+					tbCountLimitTimeSet.Value = ParaValue_MinMaxCheck(tbCountLimitTimeSet.Minimum, tbCountLimitTimeSet.Maximum, COUNT_LIMIT_TIME, 10);
 
 					// Senser Start Signal Delay
 					nudSensorSignalDelayTime.Value = ParaValue_MinMaxCheck(nudSensorSignalDelayTime.Minimum, nudSensorSignalDelayTime.Maximum, COUNT_START_DELAY_TIME, 1);
@@ -873,7 +871,7 @@ namespace RenbeNor
 					}
 
                     //값 가져가는 부분
-                    for (int i = 0; i < FASTEN_TURN_OVER_LIMIT; i++)
+                    for (int i = 0; i < 40; i++)
 					{
 						// Each auto-sequence word, starting at SETValue[CNT_SEQ_TQ_NUM100], is
 						// split by digit position into four boxes, nud_AutoSeq[i*4+1] to [i*4+4].
@@ -882,14 +880,14 @@ namespace RenbeNor
 						// negative word gives negative remainders. The values are assigned without
 						// a range check, so each box must accept every digit that can arrive.
 						int iChk2 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % 10000) / 1000;
-						int iChk3 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % 1000) / CNT_SEQ_TQ_NUM100;
-						int iChk4 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % CNT_SEQ_TQ_NUM100) / FASTEN_SAVE_FLAG;
-						int iChk5 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % FASTEN_SAVE_FLAG);
+						int iChk3 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % 1000) / 100;
+						int iChk4 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % 100) / 10;
+						int iChk5 = (Comm.SETValue[CNT_SEQ_TQ_NUM100 + i] % 10);
 
-						nud_AutoSeq[i * 4 + 1].Value = (decimal)iChk2;
-						nud_AutoSeq[i * 4 + 2].Value = (decimal)iChk3;
-						nud_AutoSeq[i * 4 + 3].Value = (decimal)iChk4;
-						nud_AutoSeq[i * 4 + 4].Value = (decimal)iChk5;
+						nud_AutoSeq[i * 4 + 1].Value = iChk2;
+						nud_AutoSeq[i * 4 + 2].Value = iChk3;
+						nud_AutoSeq[i * 4 + 3].Value = iChk4;
+						nud_AutoSeq[i * 4 + 4].Value = iChk5;
 					}
 
 					// Total Count - model 1

@@ -177,7 +177,7 @@ namespace RenbeNor
                         }
                         else if (Comm.SendComData == "2")
                         {
-                            Comm.CountReadData = sReadData.Substring(2, FASTEN_SPEED2);
+                            Comm.CountReadData = sReadData.Substring(2, 12);
                         }
                         break;
                     }
@@ -185,7 +185,7 @@ namespace RenbeNor
 
                 case 'm':      //  체결기 모니터링 Mxxxxxxx
                     {
-                        Comm.MonitoringReadData = sReadData.Substring(2, SOFT_START4);
+                        Comm.MonitoringReadData = sReadData.Substring(2, 44);
                         Comm.FlagMonitoringData = true;                                               // 시리얼 통신 Loop를 종료하기 위해..
                         break;
                     }

@@ -12,47 +12,47 @@ namespace RenbeNor
 
 		private void tbTorqueTuning2_ValueChanged(object sender, System.EventArgs e)
 		{
-			// The stored value is the control value plus 100 (CNT_SEQ_TQ_NUM100), so 0 is stored
+			// The stored value is the control value plus 100, so 0 is stored
 			// as 100 and 3 as 103. The cast truncates any fraction toward zero before the offset
 			// is added. The other tuning handlers below follow the same rule.
-			Comm.SETValue[TORQUE_COMPENSATION2] = (int)tbTorqueTuning2.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION2] = (int)tbTorqueTuning2.Value + 100;
 		}
 
 		private void tbTorqueTuning3_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION3] = (int)tbTorqueTuning3.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION3] = (int)tbTorqueTuning3.Value + 100;
 		}
 
 		private void tbTorqueTuning4_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION4] = (int)tbTorqueTuning4.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION4] = (int)tbTorqueTuning4.Value + 100;
 		}
 
 		private void tbTorqueTuning5_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION5] = (int)tbTorqueTuning5.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION5] = (int)tbTorqueTuning5.Value + 100;
 		}
 
 		private void tbTorqueTuning6_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION6] = (int)tbTorqueTuning6.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION6] = (int)tbTorqueTuning6.Value + 100;
 		}
 
 		private void tbTorqueTuning7_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION7] = (int)tbTorqueTuning7.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION7] = (int)tbTorqueTuning7.Value + 100;
 		}
 
 		private void tbTorqueTuning8_ValueChanged(object sender, System.EventArgs e)
 		{
-			Comm.SETValue[TORQUE_COMPENSATION8] = (int)tbTorqueTuning8.Value + CNT_SEQ_TQ_NUM100;
+			Comm.SETValue[TORQUE_COMPENSATION8] = (int)tbTorqueTuning8.Value + 100;
 		}
 		#endregion
 
 		private void mnuToqueNO_ValueChanged(System.Object sender, System.EventArgs e)
 		{
 			// The raw value goes to SETValue[FASTEN_SAVE_BUF]. Values 9 and 10 are labelled Mult A and
-			// Mult B instead of by number; FASTEN_SAVE_FLAG is used here only as 10.
+			// Mult B instead of by number.
 			Comm.SETValue[FASTEN_SAVE_BUF] = (int)mnuToqueNO.Value;
 
 			// Only language 2 gets the French label text; every other language number gets the
@@ -63,7 +63,7 @@ namespace RenbeNor
 				{
 					lbMultView.Text = "Mult A Sélection";
 				}
-				else if ((int)mnuToqueNO.Value == FASTEN_SAVE_FLAG)
+				else if ((int)mnuToqueNO.Value == 10)
 				{
 					lbMultView.Text = "Mult B Sélection";
 				}
@@ -78,7 +78,7 @@ namespace RenbeNor
 				{
 					lbMultView.Text = "Mult A Select";
 				}
-				else if ((int)mnuToqueNO.Value == FASTEN_SAVE_FLAG)
+				else if ((int)mnuToqueNO.Value == 10)
 				{
 					lbMultView.Text = "Mult B Select";
 				}
@@ -253,9 +253,9 @@ namespace RenbeNor
 
 		private void tb_ErrorClearTime_ValueChanged(Object sender, EventArgs e)
 		{
-			// The value is scaled by ten, with FASTEN_SAVE_FLAG used only as the number 10, and
-			// the cast truncates. So 1.5 is stored as 15 and 0.25 as 2.
-			Comm.SETValue[ERROR_CLEAR_TIME] = (int)(tb_ErrorClearTime.Value * FASTEN_SAVE_FLAG);
+			// The value is scaled by ten, and the cast truncates. So 1.5 is stored as 15 and 0.25
+			// as 2.
+			Comm.SETValue[ERROR_CLEAR_TIME] = (int)(tb_ErrorClearTime.Value * 10);
 		}
 
 		private void tbSettingCount_ValueChanged(Object sender, EventArgs e)
@@ -300,10 +300,8 @@ namespace RenbeNor
 			int temp;
 			// SelectedIndex is zero-based, hence the +1. With no selection it is -1, which gives 0
 			// and falls to the default ratio of 16. Each case writes the same number to
-			// Comm.dSETValue[2] and to txtGearRatio. The constants here are used only as numbers:
-			// FASTEN_SPEED3 is 13, TQ_UP_OUT_TIME 19, FASTEN_TURNS2 22, FASTEN_TURNS3 23,
-			// FASTEN_TURNS_TIMES_CHECK6 36, SOFT_START7 47 and SENSOR_IO 64. For example, index 2
-			// selects case 3 and stores 36.
+			// Comm.dSETValue[2] and to txtGearRatio. For example, index 2 selects case 3 and
+			// stores 36.
 			switch (cbDriveModel.SelectedIndex + 1)
 			{
 				case 1:
@@ -312,32 +310,32 @@ namespace RenbeNor
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 2:
-					temp = FASTEN_TURNS2;
+					temp = 22;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 3:
-					temp = FASTEN_TURNS_TIMES_CHECK6;
+					temp = 36;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 4:
-					temp = SOFT_START7;
+					temp = 47;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 5:
-					temp = FASTEN_TURNS2;
+					temp = 22;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 6:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 7:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -345,7 +343,7 @@ namespace RenbeNor
 				// Case 35 shares this branch, and case 36 shares the case 16 branch. Those entries
 				// only matter if the list holds at least 35 items.
 				case 35:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -355,53 +353,53 @@ namespace RenbeNor
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 10:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 11:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 12:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 13:
-					temp = SENSOR_IO;
+					temp = 64;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 14:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 15:
-					temp = TQ_UP_OUT_TIME;
+					temp = 19;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 16:
 				case 36:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 17:
-					temp = SOFT_START7;
+					temp = 47;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 18:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 19:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -411,27 +409,27 @@ namespace RenbeNor
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 21:
-					temp = FASTEN_TURNS2;
+					temp = 22;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 22:
-					temp = SOFT_START7;
+					temp = 47;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 23:
-					temp = SOFT_START7;
+					temp = 47;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 24:
-					temp = FASTEN_SPEED3;
+					temp = 13;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 25:
-					temp = FASTEN_TURNS2;
+					temp = 22;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -441,7 +439,7 @@ namespace RenbeNor
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 27:
-					temp = FASTEN_TURNS3;
+					temp = 23;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -458,13 +456,13 @@ namespace RenbeNor
 					break;
 				case 30:
 				case 33:
-					temp = FASTEN_TURNS3;
+					temp = 23;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
 				case 31:
 				case 34:
-					temp = SOFT_START7;
+					temp = 47;
 					Comm.dSETValue[2] = temp;
 					txtGearRatio.Text = Convert.ToString(temp);
 					break;
@@ -727,9 +725,7 @@ namespace RenbeNor
 		private void cbPresetNo1_CheckedChanged(Object sender, EventArgs e)
 		{
 			// Builds a bit mask with one bit per checkbox, from box 1 worth 1 up to box 8 worth
-			// 128. Here FASTEN_TURNS_TIMES_CHECK2 stands for 32, SENSOR_IO for 64 and
-			// CNT_SEQ_TQ_NUM128 for 128. Boxes 1, 3 and 8 give 1 + 4 + 128 = 133, and no boxes
-			// checked gives 0.
+			// 128. Boxes 1, 3 and 8 give 1 + 4 + 128 = 133, and no boxes checked gives 0.
 			int tempTarData = 0;
 
 			// While Comm.Flag_SelectCheckbox is set, the mask is not rebuilt and the stored value
@@ -763,17 +759,17 @@ namespace RenbeNor
 
 				if (cbPresetNo6.Checked)
 				{
-					tempTarData += FASTEN_TURNS_TIMES_CHECK2;
+					tempTarData += 32;
 				}
 
 				if (cbPresetNo7.Checked)
 				{
-					tempTarData += SENSOR_IO;
+					tempTarData += 64;
 				}
 
 				if (cbPresetNo8.Checked)
 				{
-					tempTarData += CNT_SEQ_TQ_NUM128;
+					tempTarData += 128;
 				}
 				Comm.SETValue[SOCKET_BIT_SELECT_VALUE] = tempTarData;
 			}

@@ -226,14 +226,14 @@ namespace RenbeNor
                     // and Maximum just written above. If these calls moved before the bound
                     // assignments, they would pass the bounds of the previous category or unit
                     // instead.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, FASTEN_SAVE_FLAG);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, FASTEN_SAVE_FLAG);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, FASTEN_SAVE_FLAG);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, FASTEN_SAVE_FLAG);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, FASTEN_SAVE_FLAG);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, FASTEN_SAVE_FLAG);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, FASTEN_SAVE_FLAG);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, FASTEN_SAVE_FLAG);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
                 }
                 else if (Comm.SETValue[UNIT] == 2)
                 {
@@ -271,18 +271,17 @@ namespace RenbeNor
                     tbTorque8.Minimum = (decimal)(torque_value_min * CONVETER_Nm);
                     tbTorque8.Maximum = (decimal)(torque_value_max * CONVETER_Nm);
 
-                    // In every branch, FASTEN_SAVE_FLAG goes with one decimal place and
-                    // CNT_SEQ_TQ_NUM100 goes with two. The fallback branches pass the literal 1
-                    // with two decimals. Keep the flag and DecimalPlaces paired when changing
-                    // either.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, CNT_SEQ_TQ_NUM100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, CNT_SEQ_TQ_NUM100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, CNT_SEQ_TQ_NUM100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, CNT_SEQ_TQ_NUM100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, CNT_SEQ_TQ_NUM100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, CNT_SEQ_TQ_NUM100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, CNT_SEQ_TQ_NUM100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, CNT_SEQ_TQ_NUM100);
+                    // In every branch, 10 goes with one decimal place and 100 goes with two.
+                    // The fallback branches pass the literal 1 with two decimals. Keep the flag
+                    // and DecimalPlaces paired when changing either.
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
                 }
                 else
                 {
@@ -334,8 +333,8 @@ namespace RenbeNor
             else if (model == 2)
             {
                 // For model 2 the precision is the reverse of models 1 and 3. Units 1 and 3 get
-                // two decimal places and CNT_SEQ_TQ_NUM100 here, while units 2 and 4 get one
-                // decimal place and FASTEN_SAVE_FLAG.
+                // two decimal places and 100 here, while units 2 and 4 get one decimal place
+                // and 10.
                 if (Comm.SETValue[UNIT] == 1 || Comm.SETValue[UNIT] == 3)
                 {
                     tbTorque1.DecimalPlaces = 2;
@@ -403,14 +402,14 @@ namespace RenbeNor
                         tbTorque8.Maximum = (decimal)(torque_value_max * CONVETER_Ibfin);
                     }
 
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, CNT_SEQ_TQ_NUM100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, CNT_SEQ_TQ_NUM100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, CNT_SEQ_TQ_NUM100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, CNT_SEQ_TQ_NUM100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, CNT_SEQ_TQ_NUM100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, CNT_SEQ_TQ_NUM100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, CNT_SEQ_TQ_NUM100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, CNT_SEQ_TQ_NUM100);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
                 }
                 else if (Comm.SETValue[UNIT] == 2 || Comm.SETValue[UNIT] == 4)	// [61]==2 [cN.M], [61]==4 [ozf]
                 {
@@ -483,14 +482,14 @@ namespace RenbeNor
 
                     // The value is clamped only after the bounds are set for the chosen unit,
                     // since the bounds are read back from each box here.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, FASTEN_SAVE_FLAG);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, FASTEN_SAVE_FLAG);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, FASTEN_SAVE_FLAG);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, FASTEN_SAVE_FLAG);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, FASTEN_SAVE_FLAG);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, FASTEN_SAVE_FLAG);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, FASTEN_SAVE_FLAG);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, FASTEN_SAVE_FLAG);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
                 }
                 else
                 {
@@ -607,14 +606,14 @@ namespace RenbeNor
 
                     // The value is clamped against bounds read back from each box after the unit
                     // branch above has set them.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, FASTEN_SAVE_FLAG);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, FASTEN_SAVE_FLAG);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, FASTEN_SAVE_FLAG);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, FASTEN_SAVE_FLAG);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, FASTEN_SAVE_FLAG);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, FASTEN_SAVE_FLAG);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, FASTEN_SAVE_FLAG);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, FASTEN_SAVE_FLAG);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
                 }
                 else if (Comm.SETValue[UNIT] == 2)
                 {
@@ -650,16 +649,16 @@ namespace RenbeNor
                     tbTorque8.Minimum = (decimal)(torque_value_min * CONVETER_Nm);
                     tbTorque8.Maximum = (decimal)(torque_value_max * CONVETER_Nm);
 
-                    // As in model 1, unit 2 is clamped with CNT_SEQ_TQ_NUM100 after the
+                    // As in model 1, unit 2 is clamped with 100 after the
                     // CONVETER_Nm bounds are in place.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, CNT_SEQ_TQ_NUM100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, CNT_SEQ_TQ_NUM100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, CNT_SEQ_TQ_NUM100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, CNT_SEQ_TQ_NUM100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, CNT_SEQ_TQ_NUM100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, CNT_SEQ_TQ_NUM100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, CNT_SEQ_TQ_NUM100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, CNT_SEQ_TQ_NUM100);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
                 }
                 else
                 {
