@@ -445,7 +445,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(1, tbTorque1.Value);
+                TorqueValue_Change(FASTEN_TORQUE1, tbTorque1.Value);
             }
         }
 
@@ -453,7 +453,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(2, tbTorque2.Value);
+                TorqueValue_Change(FASTEN_TORQUE2, tbTorque2.Value);
             }
         }
 
@@ -461,7 +461,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(3, tbTorque3.Value);
+                TorqueValue_Change(FASTEN_TORQUE3, tbTorque3.Value);
             }
         }
 
@@ -469,7 +469,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(4, tbTorque4.Value);
+                TorqueValue_Change(FASTEN_TORQUE4, tbTorque4.Value);
             }
         }
 
@@ -477,7 +477,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(5, tbTorque5.Value);
+                TorqueValue_Change(FASTEN_TORQUE5, tbTorque5.Value);
             }
         }
 
@@ -485,7 +485,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(6, tbTorque6.Value);
+                TorqueValue_Change(FASTEN_TORQUE6, tbTorque6.Value);
             }
         }
 
@@ -493,7 +493,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(7, tbTorque7.Value);
+                TorqueValue_Change(FASTEN_TORQUE7, tbTorque7.Value);
             }
         }
 
@@ -501,7 +501,7 @@ namespace RenbeNor
         {
             if (Comm.Read_All_Value == false)
             {
-                TorqueValue_Change(8, tbTorque8.Value);
+                TorqueValue_Change(FASTEN_TORQUE8, tbTorque8.Value);
             }
         }
 

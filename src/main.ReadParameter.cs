@@ -361,9 +361,9 @@ namespace RenbeNor
 					}
 
 					// 드라이버 토크
-					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(9), StatusType.Third);
-					// The torque number comes from parameter 9.
-					mnuToqueNO.Value = ParaValue_MinMaxCheck(mnuToqueNO.Minimum, mnuToqueNO.Maximum, 9, 1);
+					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(FASTEN_SAVE_BUF), StatusType.Third);
+					// The torque number comes from parameter FASTEN_SAVE_BUF.
+					mnuToqueNO.Value = ParaValue_MinMaxCheck(mnuToqueNO.Minimum, mnuToqueNO.Maximum, FASTEN_SAVE_BUF, 1);
 
 					// Zero selects rb_TorqueSave1 and any other value selects rb_TorqueSave2.
 					if (Comm.SETValue[FASTEN_SAVE_FLAG] == 0)
@@ -622,11 +622,11 @@ namespace RenbeNor
 					// 타입 5, 6
 					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(FASTEN_SPEED5), StatusType.Third);
 					tbSpeed5.Value = ParaValue_MinMaxCheck(tbSpeed5.Minimum, tbSpeed5.Maximum, FASTEN_SPEED5, 1);
-					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(16), StatusType.Third);
-					tbSpeed6.Value = ParaValue_MinMaxCheck(tbSpeed6.Minimum, tbSpeed6.Maximum, 16, 1);
+					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(FASTEN_SPEED6), StatusType.Third);
+					tbSpeed6.Value = ParaValue_MinMaxCheck(tbSpeed6.Minimum, tbSpeed6.Maximum, FASTEN_SPEED6, 1);
 					// 타입 7, 8
-					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(17), StatusType.Third);
-					tbSpeed7.Value = ParaValue_MinMaxCheck(tbSpeed7.Minimum, tbSpeed7.Maximum, 17, 1);
+					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(FASTEN_SPEED7), StatusType.Third);
+					tbSpeed7.Value = ParaValue_MinMaxCheck(tbSpeed7.Minimum, tbSpeed7.Maximum, FASTEN_SPEED7, 1);
 					tssLabel3.Text = delegateStatusLan.Invoke(Convert.ToString(FASTEN_SPEED8), StatusType.Third);
 					tbSpeed8.Value = ParaValue_MinMaxCheck(tbSpeed8.Minimum, tbSpeed8.Maximum, FASTEN_SPEED8, 1);
 

@@ -226,14 +226,14 @@ namespace RenbeNor
                     // and Maximum just written above. If these calls moved before the bound
                     // assignments, they would pass the bounds of the previous category or unit
                     // instead.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 10);
                 }
                 else if (Comm.SETValue[UNIT] == 2)
                 {
@@ -274,14 +274,14 @@ namespace RenbeNor
                     // In every branch, 10 goes with one decimal place and 100 goes with two.
                     // The fallback branches pass the literal 1 with two decimals. Keep the flag
                     // and DecimalPlaces paired when changing either.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 100);
                 }
                 else
                 {
@@ -320,14 +320,14 @@ namespace RenbeNor
                     tbTorque8.Maximum = (decimal)torque_value_max;
                     // The literal 1 takes the place of the flag that the other branches pass to
                     // ParaValue_MinMaxCheck.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 1);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 1);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 1);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 1);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 1);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 1);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 1);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 1);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 1);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 1);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 1);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 1);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 1);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 1);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 1);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 1);
                 }
             }
             else if (model == 2)
@@ -402,14 +402,14 @@ namespace RenbeNor
                         tbTorque8.Maximum = (decimal)(torque_value_max * CONVETER_Ibfin);
                     }
 
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 100);
                 }
                 else if (Comm.SETValue[UNIT] == 2 || Comm.SETValue[UNIT] == 4)	// [61]==2 [cN.M], [61]==4 [ozf]
                 {
@@ -482,14 +482,14 @@ namespace RenbeNor
 
                     // The value is clamped only after the bounds are set for the chosen unit,
                     // since the bounds are read back from each box here.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 10);
                 }
                 else
                 {
@@ -526,14 +526,14 @@ namespace RenbeNor
 
                     tbTorque8.Minimum = (decimal)torque_value_min;
                     tbTorque8.Maximum = (decimal)torque_value_max;
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 1);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 1);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 1);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 1);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 1);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 1);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 1);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 1);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 1);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 1);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 1);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 1);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 1);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 1);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 1);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 1);
                 }
             }
             else if (model == 3)
@@ -606,14 +606,14 @@ namespace RenbeNor
 
                     // The value is clamped against bounds read back from each box after the unit
                     // branch above has set them.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 10);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 10);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 10);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 10);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 10);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 10);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 10);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 10);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 10);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 10);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 10);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 10);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 10);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 10);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 10);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 10);
                 }
                 else if (Comm.SETValue[UNIT] == 2)
                 {
@@ -651,14 +651,14 @@ namespace RenbeNor
 
                     // As in model 1, unit 2 is clamped with 100 after the
                     // CONVETER_Nm bounds are in place.
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 100);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 100);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 100);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 100);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 100);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 100);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 100);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 100);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 100);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 100);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 100);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 100);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 100);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 100);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 100);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 100);
                 }
                 else
                 {
@@ -696,14 +696,14 @@ namespace RenbeNor
 
                     tbTorque8.Minimum = (decimal)torque_value_min;
                     tbTorque8.Maximum = (decimal)torque_value_max;
-                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, 1, 1);
-                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, 2, 1);
-                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, 3, 1);
-                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, 4, 1);
-                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, 5, 1);
-                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, 6, 1);
-                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, 7, 1);
-                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, 8, 1);
+                    tbTorque1.Value = ParaValue_MinMaxCheck(tbTorque1.Minimum, tbTorque1.Maximum, FASTEN_TORQUE1, 1);
+                    tbTorque2.Value = ParaValue_MinMaxCheck(tbTorque2.Minimum, tbTorque2.Maximum, FASTEN_TORQUE2, 1);
+                    tbTorque3.Value = ParaValue_MinMaxCheck(tbTorque3.Minimum, tbTorque3.Maximum, FASTEN_TORQUE3, 1);
+                    tbTorque4.Value = ParaValue_MinMaxCheck(tbTorque4.Minimum, tbTorque4.Maximum, FASTEN_TORQUE4, 1);
+                    tbTorque5.Value = ParaValue_MinMaxCheck(tbTorque5.Minimum, tbTorque5.Maximum, FASTEN_TORQUE5, 1);
+                    tbTorque6.Value = ParaValue_MinMaxCheck(tbTorque6.Minimum, tbTorque6.Maximum, FASTEN_TORQUE6, 1);
+                    tbTorque7.Value = ParaValue_MinMaxCheck(tbTorque7.Minimum, tbTorque7.Maximum, FASTEN_TORQUE7, 1);
+                    tbTorque8.Value = ParaValue_MinMaxCheck(tbTorque8.Minimum, tbTorque8.Maximum, FASTEN_TORQUE8, 1);
                 }
             }
         }
