@@ -467,70 +467,70 @@ namespace RenbeNor
         private void Make_PacketData()
         {
             string tstring;
-            int bbb = 0;
-            Comm.SendBuffer[bbb++] = STX;				// STX
+            int length = 0;
+            Comm.SendBuffer[length++] = STX;				// STX
             switch (Comm.SendCommand)
             {
                 case "D":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 31)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         // GetChars writes at the fixed offset 2, right after STX and the command
-                        // letter, and does not move bbb. That is why bbb is advanced by hand.
+                        // letter, and does not move length. That is why length is advanced by hand.
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
-                        bbb += 3;
+                        length += 3;
                     }
                     break;
 
                 case "S":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 171)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
-                        bbb += 3;
+                        length += 3;
                     }
                     // D4 only pads. Values must lie in 0-9999 to take exactly the four characters
                     // reserved at offset 5.
                     tstring = string.Format("{0:D4}", Comm.SETValue[Comm.SendParaNumber]);
                     System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 5);
-                    bbb += 4;
+                    length += 4;
                     break;
 
                 case "C":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 50)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
-                        bbb += 3;
+                        length += 3;
                     }
                     tstring = string.Format("{0:D4}", Comm.dSETValue[Comm.SendParaNumber]);
                     System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 5);
-                    bbb += 4;
+                    length += 4;
                     break;
 
                 case "A":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     if (Comm.SendParaNumber > 0 && Comm.SendParaNumber < 17)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
-                        bbb += 3;
+                        length += 3;
                     }
                     tstring = string.Format("{0:D4}", Comm.dSETValue[Comm.SendParaNumber]);
                     System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 5);
-                    bbb += 4;
+                    length += 4;
                     break;
 
                 case "P":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     if (Comm.SendParaNumber > 0 && Comm.SendParaNumber <= VERSION)
                     {
                         tstring = string.Format("{0:D3}", Comm.SendParaNumber);
                         System.Text.Encoding.ASCII.GetChars(System.Text.Encoding.ASCII.GetBytes(tstring), 0, tstring.Length, Comm.SendBuffer, 2);
-                        bbb += 3;
+                        length += 3;
                     }
                     break;
 
@@ -539,27 +539,27 @@ namespace RenbeNor
                 case "V":
                 case "M":
                 case "L":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     // For these commands a single data character follows the command letter. There
                     // is no parameter number.
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendComData);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendComData);
                     break;
 
                 case "R":
-                    Comm.SendBuffer[bbb++] = Convert.ToChar(Comm.SendCommand);
+                    Comm.SendBuffer[length++] = Convert.ToChar(Comm.SendCommand);
                     break;
             }
-            // C# evaluates the index bbb++ before the right-hand side. So bbb - 2 here counts the
-            // characters from the command letter (index 1) through the last data character, and
-            // STX is left out of the CRC.
-            Comm.SendBuffer[bbb++] = Comm.GetCRC(Comm.SendBuffer, 1, (bbb - 2));  	// CRC                      
-            Comm.SendBuffer[bbb++] = ETX; 			// ETX
+            // C# evaluates the index length++ before the right-hand side. So length - 2 here counts
+            // the characters from the command letter (index 1) through the last data character,
+            // and STX is left out of the CRC.
+            Comm.SendBuffer[length++] = Comm.GetCRC(Comm.SendBuffer, 1, (length - 2));  	// CRC                      
+            Comm.SendBuffer[length++] = ETX; 			// ETX
             try
             {
                 // Set before writing. Every send loop in DoWork waits for this flag to go false
                 // before building the next packet.
                 Comm.Flag_ComSend = true;
-                serialPort1.Write(Comm.SendBuffer, 0, bbb);
+                serialPort1.Write(Comm.SendBuffer, 0, length);
             }
             catch (Exception ep) {
                 // Stops the background send loops after a failed write, so they do not keep

@@ -41,14 +41,14 @@ namespace RenbeNor
 						tbCountNumber.Text = Convert.ToString(iCountValue);
 
 						// 진행률
-						float a = iCountValue == 0 ? 0 : 100f / iCountValue;
+						float step = iCountValue == 0 ? 0 : 100f / iCountValue;
 						// The bar counts done work scaled to 100. With a total of 20
-						// and 5 remaining, a is one twentieth of the scale and the bar lands at
+						// and 5 remaining, step is one twentieth of the scale and the bar lands at
 						// three quarters of it; a total of 0 has nothing left and fills the bar.
 						// The int cast truncates. The remaining count must not exceed the total,
 						// because a value outside the bar's range makes the Value setter throw
 						// into the catch below.
-						pgbCountProgess.Value = 100 - (int)(iCountRemainings * a);
+						pgbCountProgess.Value = 100 - (int)(iCountRemainings * step);
 						tbCountRemainings.Text = Convert.ToString(iCountRemainings);
 
 						// 카운트속도
